@@ -1,0 +1,164 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using FENLARIA.Contract.ConvertValue.Configration;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace FENLARIA.WMS7.DTO.Edit
+{
+    /// <summary>
+    /// 收款信息 - 编辑DTO
+    /// </summary>
+    public class BillingStatementReceiptEditDTO
+    {
+        /// <summary>
+        /// GUID
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string GUID { get; set; }
+        /// <summary>
+        /// 账单ID
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string STATEMENT_ID { get; set; }
+        /// <summary>
+        /// 收费对象
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string BILLING_OBJECT_ID { get; set; }
+        /// <summary>
+        /// 收费对象
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string BILLING_OBJECT_NAME { get; set; }
+        /// <summary>
+        /// 收款年 格式：yyyy
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.Date, DateTimeFormat = "yyyy")]
+        public string RECEIPT_YEAR { get; set; }
+        /// <summary>
+        /// 收款月 格式：MM
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.Date, DateTimeFormat = "MM")]
+        public string RECEIPT_MONTH { get; set; }
+        /// <summary>
+        /// 收款金额
+        /// </summary>
+        [Required]
+        [DataMember]
+        [DTOEdit("收款信息")]
+        
+        public decimal? RECEIPT_CHARGE { get; set; }
+        /// <summary>
+        /// 收款日期
+        /// </summary>
+        [Required]
+        [DataMember]
+        [DTOEdit("收款信息")]
+        
+        public DateTime? RECEIPTS_DATE { get; set; }
+        /// <summary>
+        /// 支付方式
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [ConvertValue(typeof(IPrivateSysCodeConvert), "PayMethod")]
+        public string RECEIPT_METHOD { get; set; }
+        /// <summary>
+        /// 发票号
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string INVOICE_NO { get; set; }
+        /// <summary>
+        /// 汇款单位
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string O_BRSR_REMARK { get; set; }
+        /// <summary>
+        /// 自定义字段1
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF1 { get; set; }
+        /// <summary>
+        /// 自定义字段2
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF2 { get; set; }
+        /// <summary>
+        /// 自定义字段3
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF3 { get; set; }
+        /// <summary>
+        /// 自定义字段4
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF4 { get; set; }
+        /// <summary>
+        /// 自定义字段5
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF5 { get; set; }
+        /// <summary>
+        /// 自定义字段6
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF6 { get; set; }
+        /// <summary>
+        /// 自定义字段7
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF7 { get; set; }
+        /// <summary>
+        /// 自定义字段8
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF8 { get; set; }
+        /// <summary>
+        /// 自定义字段9
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF9 { get; set; }
+        /// <summary>
+        /// 自定义字段10
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息")]
+        public string BSR_UDF10 { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [DataMember]
+        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.TextArea)]
+        public string BSR_REMARK { get; set; }
+        /// <summary>
+        /// 收款交易流水号
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public string PAYMENT_DEAL_NO { get; set; }
+        /// <summary>
+        /// 收款状态
+        /// </summary>
+        [DataMember]
+        [DTOEdit(CType = DTOEditAttribute.ControlType.Hidden)]
+        public int? PAYMENT_STATUS { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace FENLARIA.WMS7.DTO.Enum
+{
+    using System.ComponentModel;
+
+    /// <summary>
+    /// 出库单类型
+    /// </summary>
+    public enum ShippingOrderType
+    {
+        /// <summary>
+        /// 商检借机
+        /// </summary>
+        [Description("商检借机")]
+        BusinessBorrow=0,
+
+        /// <summary>
+        /// 自检借机
+        /// </summary>
+        [Description("自检借机")]
+        OneselfBorrow=1,
+
+        /// <summary>
+        /// 自检借机
+        /// </summary>
+        [Description("自检借机")]
+        OneselfMaintenance=2
+    }
+}

@@ -1,0 +1,113 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using Quantum.FrameWorkCore.WebUI.UDF;
+using FENLARIA.Contract.ConvertValue.WMS7;
+using System;
+using System.Runtime.Serialization;
+
+namespace FENLARIA.WMS7.DTO.Query
+{
+    /// <summary>
+    /// 上架规则排序查询类
+    /// </summary>
+    public class PutawayRuleSortQueryDTO : UdfDTO
+    {
+        /// <summary>
+        /// 仓库ID
+        /// </summary>
+        [DataMember]
+        [DTOQuery(IsHidden = true)]
+        public string WH_ID { get; set; }
+
+        /// <summary>
+        /// GUID
+        /// </summary>
+        [PrimaryKey]
+        [DataMember]
+        [DTOQuery(IsHidden = true)]
+        public string GUID { get; set; }
+
+        /// <summary>
+        /// 上架规则ID
+        /// </summary>
+        [DataMember]
+        [DTOQuery(IsHidden = true)]
+        public string PUTAWAY_RULE_ID { get; set; }
+
+        /// <summary>
+        /// 上架规则排序行
+        /// </summary>
+        [DataMember]
+        [DTOQuery(IsHidden =true)]
+        public decimal? LINE_ID { get; set; }
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+        [DataMember]
+        [DTOQuery(IsHidden = true)]
+        public string TABLE_NAME { get; set; }
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+       [DataMember]
+        public string TABLE_NAME_DESC { get; set; }
+
+        /// <summary>
+        /// 上架规则字段
+        /// </summary>
+        [DataMember]
+        [DTOQuery(IsHidden = true)]
+        public string PUTAWAY_RULE_FIELD { get; set; }
+
+        /// <summary>
+        /// 上架规则字段
+        /// </summary>
+        [DataMember]
+        public string PUTAWAY_RULE_FIELD_DES { get; set; }
+
+        /// <summary>
+        /// 排序方式（A-升序；D-降序)
+        /// </summary>
+        [DataMember]
+        [ConvertValue(typeof(IConvertSysCode), "SortMode")]
+        public string PUTAWAY_RULE_SORT_MODE { get; set; }
+
+        /// <summary>
+        /// 执行排序顺序号
+        /// </summary>
+        [DataMember]
+        public int EXECUTE_SEQ_NO { get; set; }
+
+        /// <summary>
+        /// 是否有效(Y/N)
+        /// </summary>
+        [DataMember]
+        [ConvertValue("Y:是,N:否")]
+        public string IS_ACTIVE { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        [DataMember]
+        public string CREATED_BY { get; set; }
+
+        /// <summary>
+        /// 创建日期
+        /// </summary>
+        [DataMember]
+        public DateTime CREATED_DATE { get; set; }
+
+        /// <summary>
+        /// 更新人
+        /// </summary>
+        [DataMember]
+        public string UPDATED_BY { get; set; }
+
+        /// <summary>
+        /// 更新日期
+        /// </summary>
+        [DataMember]
+        public DateTime UPDATED_DATE { get; set; }
+    }
+}
