@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.ContractFramework;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using FENLARIA.WMS7.DTO.Api.NewCarrier;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Enum;
 using Newtonsoft.Json;

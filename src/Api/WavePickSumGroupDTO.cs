@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.DTO.WavePickList;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.Api

@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.DTO.WavePickList;
 using System;
 using System.Runtime.Serialization;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.PageForward.Excel;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;
 

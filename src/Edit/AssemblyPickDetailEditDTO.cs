@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.PageForward.Excel;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.Action;

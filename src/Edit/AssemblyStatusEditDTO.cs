@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.PageForward.Excel;
 
 
 

@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Configration.DTO.Query;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.Validate;
 using FENLARIA.WMS7.DTO.Query;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.Contract.ConvertValue.Configration;
 using ConvertValueAttribute = Quantum.FrameWorkCore.WebUI.AttributeTool.ConvertValueAttribute;
-using FENLARIA.WMS7.DTO.Entity;
 using FENLARIA.WMS7.DTO.Query;
 
 namespace FENLARIA.WMS7.DTO.Edit

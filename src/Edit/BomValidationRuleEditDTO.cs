@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.BaseAttribute;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -5,8 +5,6 @@ using FENLARIA.WMS7.DTO.Query;
 using ConvertValueAttribute = Quantum.FrameWorkCore.WebUI.AttributeTool.ConvertValueAttribute;
 using FENLARIA.Contract.ConvertValue;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.DTO.NewSetting;
-using FENLARIA.WMS7.DTO.Entity;
 
 
 namespace FENLARIA.WMS7.DTO.Edit

@@ -3,9 +3,7 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Common.Util;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using Quantum.FrameWorkCore.WebUI.Common;
 using FENLARIA.Contract.ConvertValue.Configration;
 
 namespace FENLARIA.WMS7.DTO.Edit

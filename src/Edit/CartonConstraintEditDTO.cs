@@ -1,7 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Common.Util;
-using FENLARIA.Contract.ConvertValue.Constraint;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;

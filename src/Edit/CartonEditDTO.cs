@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Common.Util;
-using FENLARIA.Contract.ConvertValue.Constraint;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.UDF;
 namespace FENLARIA.WMS7.DTO.Edit

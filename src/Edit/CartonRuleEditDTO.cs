@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Common.Util;
 using FENLARIA.Contract.ConvertValue.WMS7;
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Common.Util;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
-using Quantum.FrameWorkCore.UnitOfWorkPatternCommon.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Contract.WMS7.Constant;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.WMS7.DTO.Query;
 using System.ComponentModel.DataAnnotations.Schema;

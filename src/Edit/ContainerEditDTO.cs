@@ -1,10 +1,8 @@
-using Quantum.FrameWorkCore.UnitOfWorkPatternCommon.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Contract.WMS7.Constant;
 using FENLARIA.WMS7.DTO.Query;
 using FENLARIA.Contract.ConvertValue.WMS7;
 namespace FENLARIA.WMS7.DTO.Edit

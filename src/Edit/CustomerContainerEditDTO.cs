@@ -1,8 +1,6 @@
-using Quantum.FrameWorkCore.UnitOfWorkPatternCommon.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.ComponentModel.DataAnnotations;
-using FENLARIA.Contract.WMS7.Constant;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.WMS7.DTO.Query;
 namespace FENLARIA.WMS7.DTO.Edit

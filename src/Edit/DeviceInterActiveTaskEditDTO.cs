@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.Framework.Core.Basic;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.Contracts;
 using FENLARIA.Contract.ConvertValue.WMS7;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.Common.PieceworkFeeInterface;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

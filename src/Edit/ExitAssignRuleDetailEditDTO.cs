@@ -2,7 +2,6 @@ using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Result;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using Quantum.Toolkit4CS;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Data.Model;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore;
-using Quantum.FrameWorkCore.BusinessLogic.Serialization;
-using Quantum.FrameWorkCore.Log;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using AutoMapper;
-using CommonLibrary;
-using Quantum.FrameWorkCore.WebUI.Base;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.WMS7.Comm;
 using FENLARIA.WMS7.DTO;
 
 namespace FENLARIA.WMS7.DTO.Edit

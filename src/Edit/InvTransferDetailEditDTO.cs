@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.UDF;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using AutoMapper;
-using Quantum.FrameWorkCore.Repository;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;

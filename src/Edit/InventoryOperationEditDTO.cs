@@ -1,10 +1,8 @@
 using System;
-using Quantum.FrameWorkCore.Entity;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore;
 using Quantum.FrameWorkCore.WebUI.UDF;
 
-using Quantum.FrameWorkCore.Repository;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

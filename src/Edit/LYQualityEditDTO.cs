@@ -2,9 +2,7 @@ using FENLARIA.WMS7.DTO.Query;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.Validation;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 namespace FENLARIA.WMS7.DTO.Edit

@@ -4,13 +4,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.Utility;
-using FENLARIA.WMS7.ResourceCode;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.Query.OQM.TempReallocation;
-using FENLARIA.WMS7.DTO.Query.OQM;
-using Quantum.FrameWorkCore.OpenAPI.Entity;
 namespace FENLARIA.WMS7.DTO.Edit
 {
     /// <summary>

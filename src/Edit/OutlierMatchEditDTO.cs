@@ -1,9 +1,7 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.Common;
-using FENLARIA.WMS7.DTO.Gen;
 using FENLARIA.WMS7.DTO.Query;
-using FENLARIA.WMS7.DTO.WebUIMerge;
 using System;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.Contract.Common;
-using FENLARIA.WMS7.DTO.Gen;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

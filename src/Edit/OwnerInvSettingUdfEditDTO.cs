@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Configration.DTO.Udf;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Reflection.Extended;
 using FENLARIA.WMS7.DTO.Query;
 using System;
 using System.ComponentModel.DataAnnotations;

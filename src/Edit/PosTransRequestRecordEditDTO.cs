@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Quantum.FrameWorkCore.BaseUtility;
 using FENLARIA.WMS7.DTO.Query;
 
 namespace FENLARIA.WMS7.DTO.Edit

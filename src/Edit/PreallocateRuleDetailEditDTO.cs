@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.BaseUtility;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 using Newtonsoft.Json;

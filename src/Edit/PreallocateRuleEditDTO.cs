@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.BaseUtility;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.BaseUtility;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using FENLARIA.Contract.ConvertValue.WMS7;

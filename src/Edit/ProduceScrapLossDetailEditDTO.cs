@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.ComponentModel;
-using Quantum.FrameWorkCore.Dao;
 using System.Runtime.Serialization.Json;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.Contract.ConvertValue.WMS7;

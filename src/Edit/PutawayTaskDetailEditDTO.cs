@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using FENLARIA.Contract.Common.Base;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.Linq.Expressions;
 using Quantum.FrameWorkCore.Utility;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using FENLARIA.Contract.Common.Base;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;

@@ -1,8 +1,5 @@
-using FENLARIA.Contract.Common.Base;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DataAnnotations;
-using Quantum.FrameWorkCore.Utility.Validation;
 using System.Linq.Expressions;
 using System;
 using System.Runtime.Serialization;

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.Utility;
-using Quantum.FrameWorkCore.WebUI.DataValidate;
 using Quantum.FrameWorkCore;
 
 

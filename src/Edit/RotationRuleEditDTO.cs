@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.Common.Attribute;
 using System.ComponentModel.DataAnnotations;
 using FENLARIA.WMS7.DTO.Query;
 

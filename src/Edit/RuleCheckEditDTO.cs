@@ -1,10 +1,8 @@
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
-using Quantum.Framework.Data.DBHelper;
 using Quantum.FrameWorkCore.WebUI;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.Common.Attribute;
 using FENLARIA.WMS7.DTO.Query;
 
 namespace FENLARIA.WMS7.DTO.Edit

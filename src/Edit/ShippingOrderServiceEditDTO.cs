@@ -1,10 +1,7 @@
-using Quantum.Framework.Core.DataModel;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.Privilege;
 using FENLARIA.Contract.ConvertValue.RoleManage;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Contract.WMS7.Model;
 using FENLARIA.WMS7.DTO.Query;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System;
-using FENLARIA.WMS7.DTO.Session;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using FENLARIA.WMS7.DTO.Query;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;
-using Quantum.FrameWorkCore.TableModelTool;
 using FENLARIA.Contract.ConvertValue;
 
 namespace FENLARIA.WMS7.DTO.Edit

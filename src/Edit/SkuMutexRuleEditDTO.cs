@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using Quantum.FrameWorkCore.Entity.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 
 namespace FENLARIA.WMS7.DTO.Edit

@@ -1,6 +1,5 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Entity.Schema;
 using FENLARIA.WMS7.DTO.Query;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

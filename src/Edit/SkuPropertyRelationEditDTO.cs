@@ -1,7 +1,6 @@
 using System;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Entity.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.Configration;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.WebUtility;
 using FENLARIA.WMS7.DTO.Query;
 using System;
 using System.ComponentModel.DataAnnotations;

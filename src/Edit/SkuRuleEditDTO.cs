@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.Common.Utility;
-using Quantum.FrameWorkCore.Common.Utility.GenericCopy;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;

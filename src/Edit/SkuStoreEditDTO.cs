@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Quantum.FrameWorkCore.Common.Utility;
-using Quantum.FrameWorkCore.Common.Utility.GenericCopy;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.ReportAttributeTool;
 
 using System; 
 using System.Runtime.Serialization;

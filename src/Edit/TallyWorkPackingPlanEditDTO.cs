@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.Base;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.ComponentModel.DataAnnotations;
 namespace FENLARIA.WMS7.DTO.Edit

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using FENLARIA.Common.CodeDom;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 namespace FENLARIA.WMS7.DTO.Edit

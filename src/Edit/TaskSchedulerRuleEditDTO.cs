@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using FENLARIA.Common.CodeDom;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 namespace FENLARIA.WMS7.DTO.Edit

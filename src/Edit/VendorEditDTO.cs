@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Cloud.DTO.CommonData;
 using FENLARIA.Contract.ConvertValue.Configration;
-using FENLARIA.Contract.ConvertValue.NoneConfigrationConvert;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.DTOLib;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 
 using Quantum.FrameWorkCore;
-using Quantum.FrameWorkCore.Common;
 using Quantum.FrameWorkCore.CommonModels;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore;
-using Quantum.FrameWorkCore.Common;
 using Quantum.FrameWorkCore.CommonModels;
 using FENLARIA.WMS7.DTO;
 using FENLARIA.WMS7.DTO.Query;

@@ -1,4 +1,3 @@
-using FENLARIA.Common;
 using FENLARIA.WMS7.DTO.Api;
 using System;
 using System.ComponentModel.DataAnnotations;

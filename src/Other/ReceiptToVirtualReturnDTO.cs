@@ -3,9 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Base.DTO.Standard.Base.Query;
-using FENLARIA.Base.DTO.Standard.Exchange.Edit;
-using FENLARIA.Con.DTO;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using PrimaryKeyAttribute = Quantum.FrameWorkCore.WebUI.AttributeTool.PrimaryKeyAttribute;
 

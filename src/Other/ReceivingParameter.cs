@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.Enum;
 
 namespace FENLARIA.WMS7.DTO.Other
 {

@@ -1,4 +1,3 @@
-using FENLARIA.Common;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore;
-using Quantum.FrameWorkCore.Common;
 using Quantum.FrameWorkCore.CommonModels;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;

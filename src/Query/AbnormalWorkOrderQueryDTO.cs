@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Common.DTO;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 
 
-using Quantum.FrameWorkCore.WebUI.WebClientUI.Attribute;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 namespace FENLARIA.WMS7.DTO.Query

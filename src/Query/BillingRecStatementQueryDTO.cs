@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.WebUI.Locale;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

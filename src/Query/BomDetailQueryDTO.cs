@@ -1,9 +1,7 @@
-using Quantum.FrameWorkCore.Attributes.Data;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.WebUI.QueryAttributes;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.WMS7.DTO.Attributes;
 

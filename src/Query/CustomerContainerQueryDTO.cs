@@ -1,10 +1,8 @@
-using FENLARIA.WMS7.DTO.Interface;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;
-using FENLARIA.WMS7.DTO.Enums;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -1,8 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.DTO.Enums;
-using FENLARIA.WMS7.DTO.Interface;
 using System;
 using System.Runtime.Serialization;
 

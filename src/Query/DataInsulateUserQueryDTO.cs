@@ -1,4 +1,3 @@
-using FENLARIA.WMS7.DTO.Interface;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.Common.Module.AttributeTool;
 using FENLARIA.WMS7.DTO.Api;
 using FENLARIA.WMS7.DTO.Other;
 using System;

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using ConvertValueAttribute = Quantum.FrameWorkCore.WebUI.AttributeTool.ConvertValueAttribute;
-using ConverterExt;
 using Quantum.FrameWorkCore.Utility;
 
 namespace FENLARIA.WMS7.DTO.Query

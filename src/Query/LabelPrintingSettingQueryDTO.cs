@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using FENLARIA.Common.DataAccess.Common;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;

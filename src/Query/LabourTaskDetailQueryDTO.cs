@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.Common.DataAccess.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 

@@ -1,5 +1,4 @@
 using AutoMapper;
-using Quantum.FrameWorkCore.Extensions.Reflextion;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;

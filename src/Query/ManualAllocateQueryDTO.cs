@@ -1,5 +1,4 @@
 using AutoMapper;
-using Quantum.FrameWorkCore.Extensions.Reflextion;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using Quantum.FrameWorkCore.Extensions.Reflextion;
 using System.Runtime.Serialization;
 
 namespace FENLARIA.WMS7.DTO.Query

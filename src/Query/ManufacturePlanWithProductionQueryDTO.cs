@@ -1,5 +1,4 @@
 using AutoMapper;
-using Quantum.FrameWorkCore.Extensions.Reflextion;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.WMS7;

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using AutoMapper;
-using Quantum.FrameWorkCore.Extensions.Reflextion;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;

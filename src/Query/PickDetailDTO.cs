@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.Contract.Common.Module.AttributeTool;
 using System;
 using System.Runtime.Serialization;
 

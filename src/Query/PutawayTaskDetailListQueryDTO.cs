@@ -1,13 +1,7 @@
 using AutoMapper;
-using Quantum.FrameWorkCore.Data.EntityFramework;
-using Quantum.FrameWorkCore.Data.Contracts;
-using Quantum.FrameWorkCore.WebUI.Resources;
-using Quantum.FrameWorkCore.WebUI.Utils;
 using Quantum.FrameWorkCore.Utility;
-using Quantum.FrameWorkCore.WebUI.DTO.UI.Common;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.WebControlPrimitive;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Mail;

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Extensions;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System;

@@ -1,13 +1,10 @@
 using AutoMapper;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Common.EntityCombination;
 using FENLARIA.WMS7.DTO.Edit;
-using FENLARIA.WMS7.EntityModel;
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using FENLARIA.WMS7.DTO.UDF;
 namespace FENLARIA.WMS7.DTO.Query
 {
     /// <summary>

@@ -1,14 +1,8 @@
- using Quantum.FrameWorkCore.Entities;
  using Quantum.FrameWorkCore.WebUI.AttributeTool;
  using Quantum.FrameWorkCore.WebUI.UDF;
- using FENLARIA.WMS7.Entity.ICON_BASIC;
- using FENLARIA.WMS7.Entity.RECEIPT;
-using FENLARIA.WMS7.Entity.RESOURCE;
  using System;
 using System.Runtime.Serialization;
  using FENLARIA.Contract.ConvertValue.WMS7;
- using FENLARIA.WMS7.Entity.ATTR;
- using FENLARIA.WMS7.Entity.REPLENISHMENT;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

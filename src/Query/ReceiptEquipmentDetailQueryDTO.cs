@@ -1,12 +1,9 @@
 using System;
 using FENLARIA.WMS7.DTO;
-using FENLARIA.WMS7.Entity.RECEIPT;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Entities;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.Entity.ATTR;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Entities;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.Entity.ATTR;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

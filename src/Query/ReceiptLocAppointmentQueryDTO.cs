@@ -2,7 +2,6 @@ using System;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.WMS7;
-using FENLARIA.WMS7.Entity.ICON_BASIC;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.WebUI.BasicModel;
 using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.WebUI.BasicModel;
 using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.ComponentModel.DataAnnotations;

@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.WebUI.DTO;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -4,7 +4,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.Contract.ConvertValue.Configration;
-using Quantum.FrameWorkCore.WebUI.UDF.ConfigReader;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -2,7 +2,6 @@ using AutoMapper;
 using Newtonsoft.Json;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.System.Configration;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.WMS7;

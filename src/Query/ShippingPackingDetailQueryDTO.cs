@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using FENLARIA.Contract.Common.Module.AttributeTool;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

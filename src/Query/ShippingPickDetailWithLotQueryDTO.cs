@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.Utility.Entities;
 
 
 namespace FENLARIA.WMS7.DTO.Query

@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.EntityFramework;
 using Quantum.FrameWorkCore;
 using Quantum.FrameWorkCore.WebUI;
-using FENLARIA.WMS7.Entity;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 namespace FENLARIA.WMS7.DTO.Query

@@ -3,9 +3,7 @@ using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.EntityFramework;
 using Quantum.FrameWorkCore.WebUI;
-using FENLARIA.WMS7.Entity;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

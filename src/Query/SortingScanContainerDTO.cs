@@ -1,8 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.Common;
-using FENLARIA.Contract.Common.Module.AttributeTool;
-using FENLARIA.Contract.Common.SystemTool;
 using FENLARIA.WMS7.DTO.Other;
 using FENLARIA.WMS7.DTO.Query;
 using System.Data.Common;

@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.WMS7;
-using FENLARIA.Contract.WMS7.DTO;
 using FENLARIA.Contract.Common;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.Contract.ConvertValue.Configration;

@@ -5,7 +5,6 @@ using Quantum.FrameWorkCore.Utility;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Newtonsoft.Json;
-using FENLARIA.WMS7.DTO.Command;
 namespace FENLARIA.WMS7.DTO.Query
 {
     /// <summary>

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Quantum.FrameWorkCore.Expression;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.DTO;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using Quantum.FrameWorkCore.WebUI.BLL;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using Quantum.FrameWorkCore.Utility;
-using Quantum.FrameWorkCore.Utility.ReportTool;
-using FENLARIA.WMS7.DTO.Main;
 
 using FENLARIA.Contract.ConvertValue.WMS7;
 

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.Util.Extension;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System;
 using System.Collections.Generic;
@@ -6,10 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.UI;
-using Quantum.FrameWorkCore.Util.Component.PubQuery;
 using Quantum.Framework.Core.StandardLib.WebUI;
-using Quantum.Framework.Core.StandardLib.WebUI.UI;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

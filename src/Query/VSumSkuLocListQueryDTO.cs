@@ -1,13 +1,9 @@
-using Quantum.FrameWorkCore.Util.Extension;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.UI;
-using Quantum.FrameWorkCore.Util.Component.PubQuery;
 using Quantum.Framework.Core.StandardLib.WebUI;
-using Quantum.Framework.Core.StandardLib.WebUI.UI;
 
 namespace FENLARIA.WMS7.DTO.Query
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Quantum.FrameWorkCore.Utility;
-using Quantum.FrameWorkCore.DAO.DBMapperAttribute;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.BusinessEntity;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 namespace FENLARIA.WMS7.DTO.Query

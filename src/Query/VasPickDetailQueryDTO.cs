@@ -4,7 +4,6 @@ using Quantum.FrameWorkCore.Utility;
 using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.WMS7;
-using FENLARIA.Contract.WMS7.DTO;
 using FENLARIA.Contract.Common;
 using FENLARIA.Contract.ConvertValue.WMS7;
 namespace FENLARIA.WMS7.DTO.Query

@@ -4,8 +4,6 @@ using Newtonsoft.Json;
 using FENLARIA.WMS7;
 using System.Linq.Expressions;
 using AutoMapper;
-using Quantum.Framework.Core.Data;
-using FENLARIA.WMS7.QueryParam;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.WMS7.DTO.SystemMetadata

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using FENLARIA.WMS7.DTO.WavePickList;
 using System.Collections.Generic;
 
 namespace FENLARIA.WMS7.DTO.Api.SolnoRen

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
-using Quantum.FrameWorkCore.WebUI.ControlAttributeTool.Form;
 
 namespace FENLARIA.WMS7.DTO.Other.ShippingSign
 {
