@@ -25,7 +25,7 @@ namespace FENLARIA.WMS7.DTO.Other
         /// <summary>
         /// 商品序列号对象
         /// </summary>
-        public List<Configration.DTO.Query.TtLfInvSerialQueryDTO> ttLfInvSerialList { get; set; }
+        public List<FENLARIA.WMS7.DTO.Query.TtLfInvSerialQueryDTO> ttLfInvSerialList { get; set; }
         /// <summary>
         /// Public get and set; it may be null when no external id was given.
         /// </summary>

@@ -1,0 +1,9 @@
+namespace FENLARIA.Mobile.DTO.Query
+{
+    /// <summary>
+    /// 货柜查询
+    /// </summary>
+    public class ContainerMstQueryDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace FENLARIA.Mobile.DTO.Query
+{
+    /// <summary>
+    /// 司机查询
+    /// </summary>
+    public class DriverMstQueryDTO
+    {
+    }
+}

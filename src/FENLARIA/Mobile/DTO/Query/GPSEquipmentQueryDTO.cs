@@ -1,0 +1,9 @@
+namespace FENLARIA.Mobile.DTO.Query
+{
+    /// <summary>
+    /// GPS设备查询
+    /// </summary>
+    public class GPSEquipmentQueryDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace FENLARIA.RoleManage.DTO
+{
+    /// <summary>
+    /// 仓库配置查询
+    /// </summary>
+    public class WHConfigQueryDTO
+    {
+    }
+}
