@@ -1,6 +1,7 @@
 using Quantum.FrameWorkCore.Utility;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
+using FENLARIA.WMS7.DTO.Query;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;
 using System.Runtime.Serialization;

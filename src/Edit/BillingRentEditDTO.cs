@@ -1,5 +1,6 @@
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using FENLARIA.Configration.DTO.Query;
+using FENLARIA.WMS7.DTO.Query;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using System;

@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using static Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using FENLARIA.Contract.ConvertValue.Configration;
 using FENLARIA.Cloud.DTO.CommonData;

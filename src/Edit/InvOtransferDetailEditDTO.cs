@@ -12,7 +12,7 @@ namespace FENLARIA.WMS7.DTO.Edit
     /// <summary>
     ///  移库货品表
     /// </summary>
-    public class InvOtransferDetailEditDTO : UdfDTO
+    public partial class InvOtransferDetailEditDTO : UdfDTO
     {
         /// <summary>
         ///  仓库

@@ -21,14 +21,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// WH_ID
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public string WH_ID { get; set; }
 
         /// <summary>
         /// SERIAL_GUID
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public string SERIAL_GUID { get; set; }
 
         /// <summary>
@@ -529,28 +529,28 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// CREATED_BY
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public string CREATED_BY { get; set; }
 
         /// <summary>
         /// CREATED_DATE
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public DateTime? CREATED_DATE { get; set; }
 
         /// <summary>
         /// UPDATED_BY
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public string UPDATED_BY { get; set; }
 
         /// <summary>
         /// UPDATED_DATE
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
@@ -569,12 +569,12 @@ namespace FENLARIA.WMS7.DTO.Edit
         public decimal? ORDER_LINE_ID { get; set; }
 
         /// <summary>
-        /// This member is declared with string.Empty as the group and a Text control, the same
+        /// This member is declared with an empty group and a Text control, the same
         /// pattern as the audit fields, rather than any of the labelled groups. Because it is
         /// decimal?, a missing quantity stays null and is not read as zero.
         /// </summary>
         [DataMember]
-        [DTOEdit(string.Empty, CType = DTOEditAttribute.ControlType.Text)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Text)]
         public decimal? PACK_QTY { get; set; }
 
         #endregion

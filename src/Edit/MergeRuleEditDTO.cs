@@ -3,6 +3,7 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using FENLARIA.WMS7.DTO.Other;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

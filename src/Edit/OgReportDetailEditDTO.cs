@@ -3,7 +3,6 @@ using Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 using System;
 using System.Runtime.Serialization;
-using DTOEdit = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 
 namespace FENLARIA.WMS7.DTO.Edit
 {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
 using DTOQuery = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOQueryAttribute;
-using DTOEdit = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 using FENLARIA.Contract.ConvertValue.WMS7;
 
 namespace FENLARIA.WMS7.DTO.Edit

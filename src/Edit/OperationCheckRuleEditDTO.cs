@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using DTOQuery = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOQueryAttribute;
-using DTOEdit = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute;
 
 
 namespace FENLARIA.WMS7.DTO.Edit

@@ -6,6 +6,7 @@ using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.Utility;
 using FENLARIA.WMS7.DTO.Query;
+using FENLARIA.WMS7.DTO.Enum;
 using System.ComponentModel.DataAnnotations;
 
 namespace FENLARIA.WMS7.DTO.Edit
@@ -181,7 +182,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CommonSelect)]
-        [ConvertValue(typeof(IConvertSysCode), nameof(DamageReason))]
+        [ConvertValue(typeof(IConvertSysCode), "DamageReason")]
         public String DAMAGE_REASON_SC { get; set; }
         /// <summary>
         /// LPN_ID Map To Column Name LPN_ID
@@ -582,7 +583,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// SKU_PROPERTY Map to Column Name SKU_PROPERTY
         /// </summary>
         [DataMember]
-        [ConvertValue(typeof(IConvertAttrCode), nameof(SkuProperty))]
+        [ConvertValue(typeof(IConvertAttrCode), "SkuProperty")]
         public String SKU_PROPERTY { get; set; }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using Quantum.Framework.Core.StandardLib.WebUI;
 using Quantum.Framework.Core.StandardLib.WebUI.AttributeTool;
 using FENLARIA.Contract.ConvertValue.WMS7;
+using FENLARIA.WMS7.DTO.Enum;
 
 namespace FENLARIA.WMS7.DTO.Query
 {
@@ -44,7 +45,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>     
         ///收货类型     
         /// </summary>
-        [DataMember, ConvertValue(typeof(IConvertSysCode), nameof(ReceiptType))]
+        [DataMember, ConvertValue(typeof(IConvertSysCode), "ReceiptType")]
         public String RECEIPT_TYPE_SC { get; set; }
 
         /// <summary>     

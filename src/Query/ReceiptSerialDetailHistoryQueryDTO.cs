@@ -3,6 +3,7 @@ using System;
 using System.Runtime.Serialization;
 using FENLARIA.Contract.ConvertValue.WMS7;
 using Quantum.FrameWorkCore.Utility;
+using FENLARIA.WMS7.DTO.Enum;
 
 namespace FENLARIA.WMS7.DTO.Query
 {
@@ -12,7 +13,7 @@ namespace FENLARIA.WMS7.DTO.Query
     /// by serial number, SKU and line instead. RECEIPT_LINE_ID is a decimal here but a string in
     /// the reweighing record, so matching the two needs a conversion. RECEIPT_SERIAL_STATUS
     /// converts through IConvertSysCode keyed by nameof(ReceiptSerialStatus), and SKU_PROPERTY
-    /// converts through IConvertAttrCode keyed by nameof(SkuProperty). Renaming either identifier
+    /// converts through IConvertAttrCode keyed by "SkuProperty". Renaming ReceiptSerialStatus
     /// changes the lookup key. IS_EDI_SYNC_FLG maps only Y and N through the inline string
     /// "Y:是,N:否". The lot attributes change type by range: 01 to 25 are strings, 26 and 27 are
     /// nullable dates, and 28 to 30 are nullable decimals marked AllowNull. Code that loops over
@@ -111,7 +112,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>     
         ///商品属性     
         /// </summary>
-        [DataMember, ConvertValue(typeof(IConvertAttrCode),nameof(SkuProperty))]
+        [DataMember, ConvertValue(typeof(IConvertAttrCode),"SkuProperty")]
         public String SKU_PROPERTY { get; set; }
 
         /// <summary>     
