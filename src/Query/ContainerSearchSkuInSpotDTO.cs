@@ -1,9 +1,0 @@
-namespace FENLARIA.WMS7.DTO.Query
-{
-    /// <summary>
-    /// 容器内商品查询数据模型对象
-    /// </summary>
-    public class ContainerSearchSkuInSpotDTO
-    {
-    }
-}
