@@ -381,7 +381,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
         public Type StatusBarConvertClass { get; set; }
         public string StatusBarConvertType { get; set; }
         public string AutoComplateSndID { get; set; }
-        public string EmptyText { get; set; }
         public string DropDownListDefaultValue { get; set; }
         public string Group { get; set; }
         public int Width { get; set; }
