@@ -26,6 +26,7 @@ namespace FENLARIA.WMS7.DTO.Api
         /// <summary>
         /// HalfFlag
         /// </summary>
+        [DataMember]
         public decimal? HalfFlag { get; set; }
     }
 }
