@@ -292,7 +292,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         [DataMember]
         public string ARRIVAL_VIN_NUMBER { get; set; }
 
-        [DTOEdit("到货", CharacterType = CharacterType.Money)]
+        [DTOEdit("到货")]
         [DataMember]
         public string ARRIVAL_PHONE { get; set; }
 

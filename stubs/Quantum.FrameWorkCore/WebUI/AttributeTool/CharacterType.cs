@@ -11,7 +11,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
     public enum CharacterType
     {
         Code = 1,
-        Money = 2,
         LetterAndNumber = 4,
         Numberd = 8,
         MatchTwoBytes = 16,
