@@ -37,13 +37,14 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
             // Builds one key from the owner and the item code, joined by the three-character
             // separator "|^|", because an item is identified by owner and SKU_ID together (both
             // carry the primary-key attribute); for example OWNER_ID "A01" and SKU_ID "X9" give
-            // "A01|^|X9". There is no setter, so the value is worked out on every read and always
+            // "A01|^|X9". The setter discards what it is given, so the value is worked out on every read and always
             // follows the current OWNER_ID and SKU_ID. C# string concatenation treats null as
             // empty, so a missing owner yields "|^|X9" and a missing code yields "A01|^|" rather
             // than throwing. Splitting the key back on "|^|" returns the two parts only when
             // neither value itself contains that separator, so keep the separator text unchanged
             // anywhere the key is built or taken apart.
             get { return OWNER_ID + "|^|" + SKU_ID; }
+            private set { }
         }
         #endregion
 
