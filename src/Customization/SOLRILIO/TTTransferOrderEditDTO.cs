@@ -97,7 +97,7 @@ namespace FENLARIA.WMS7.DTO.Customization.SOLRILIO
         /// 调出公司
         /// </summary>
         [DataMember]
-		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.TextBox, DropDownListIsFilter = true)]
+		[DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsFilter = true)]
         [ConvertValue(typeof(IConvertOwners), "")]
         public string TRANSFER_OUT_COMPANY
         {
