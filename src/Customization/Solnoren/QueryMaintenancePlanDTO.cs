@@ -232,6 +232,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
         /// <summary>
         /// 建档人
         /// </summary>
+        [DataMember]
         public string CREATED_BY { get; set; }
 
         /// <summary>
