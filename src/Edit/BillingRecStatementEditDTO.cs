@@ -67,7 +67,7 @@ namespace FENLARIA.WMS7.DTO.Edit
                             , AutoComplateIsAdvancedSearch = true
                             , AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO)
                             , AutoComplateAdvancedSearchAction = "GetObjectModeListByPage"
-                            , ReadOnly = true
+                            , AddOnly = true
                             )]
         public string BILLING_OBJECT_ID { get; set; }
 
