@@ -233,7 +233,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		/// 通道
 		/// </summary>
 		[DataMember]
-		[DTOEdit("盘点条件设置", CType = DTOEditAttribute.ControlType.MultiSelectBox)]
+		[DTOEdit("盘点条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
 		[ConvertValue(typeof(IConvertBaseInfoCode), "Passage")]
 		public decimal? PASSAGE { get; set; }
 
