@@ -87,11 +87,11 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DataMember, DTOEdit("基本信息")]
         public string INV_CODE_NAME { get; set; }
         /// <summary>
-        /// Unlike its neighbours, this property has no DataMember. In a DataContract class,
-        /// DataContractSerializer only writes marked members, so this value does not travel with
-        /// the serialized DTO. Add DataMember first if it must survive a round trip.
+        /// Like its neighbours, this property has DataMember. In a DataContract class,
+        /// DataContractSerializer only writes marked members, so this value travels with
+        /// the serialized DTO. Keep DataMember so it survives a round trip.
         /// </summary>
-        [DTOEdit("基本信息")]
+        [DataMember, DTOEdit("基本信息")]
         public string PRODUCT_LOT { get; set; }
 
         [DataMember, DTOEdit("基本信息")]
