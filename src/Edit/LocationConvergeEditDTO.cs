@@ -69,6 +69,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 集货位顺序
         /// </summary>
+        [DataMember]
         [DTOEdit("规则设置", IsNegativeNumber = false, IsDigits = true)]
         public decimal CARGO_ORDER { get; set; }
         /// <summary>
