@@ -169,7 +169,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         /// <summary>
         /// Display text for CREATED_DATE, built in the getter only and using the date format read
-        /// from the cached QtFormatSetting. It has no setter, so a value for it in incoming data
+        /// from the cached QtFormatSetting. Its setter ignores the value, so a value for it in incoming data
         /// cannot change the stored date.
         /// </summary>
         [DataMember]
@@ -189,6 +189,7 @@ namespace FENLARIA.WMS7.DTO.Edit
                 // it.
                 return this.CREATED_DATE.Value.ToString(QtFormatSetting.GetQtFormatSettingByCache().DateFormatString);
             }
+            private set { }
         }
 
 
