@@ -556,7 +556,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [AllowNull]
-        private System.Decimal? LOT_ATTR29 { get; set; }
+        public System.Decimal? LOT_ATTR29 { get; set; }
         /// <summary>
         /// LOT_ATTR30
         /// 批属性30
