@@ -572,6 +572,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 运输方式名称
         /// </summary>
+        [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string TRANSPORT_MODE_GID { get; set; }
         /// <summary>
