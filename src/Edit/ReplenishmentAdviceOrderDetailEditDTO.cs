@@ -16,8 +16,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HiddenInput)]
         public String WH_ID { get; set; }
         /// <summary>
-        /// Marked as key here although it is the header ID; only the line's position tells lines of
-        /// one order apart.
+        /// Key together with LINE_ID; the header ID alone does not tell lines of one order apart.
         /// </summary>
         [PrimaryKey]
         [DataMember]
@@ -28,6 +27,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Kept as a string, but the form accepts only non-negative digits, so 12 passes and -1 or
         /// 1.5 are refused.
         /// </summary>
+        [PrimaryKey]
         [DataMember]
         [DTOEdit("基础信息", AddOnly = true, IsDigits = true, IsNegativeNumber = false)]
         public String LINE_ID { get; set; }
