@@ -40,7 +40,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList_Contraposition, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [DataMember]
-        [ConvertValue(typeof(IConvertSysCode), nameof(IConvertSysCode.OrderStatus))]
+        [ConvertValue(typeof(IConvertSysCode), nameof(IConvertSysCode.ShippingOrderType))]
         public string ORDER_TYPE_SC
 		{get;set;}
 		/// <summary>

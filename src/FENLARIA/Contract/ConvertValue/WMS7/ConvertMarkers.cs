@@ -16,6 +16,7 @@ namespace FENLARIA.Contract.ConvertValue.WMS7
         const string InvSerialFrom = "InvSerialFrom";
         const string OrderStatus = "OrderStatus";
         const string OrderFrom = "OrderFrom";
+        const string ShippingOrderType = "ShippingOrderType";
         const string ModuleName = "ModuleName";
         const string None = "None";
         const string ConstraintType = "ConstraintType";
