@@ -112,9 +112,10 @@ namespace FENLARIA.WMS7.DTO.Edit
         public String IS_CREATE_LPN { get; set; }
 
         /// <summary>
-        /// REMARK has no DataMember attribute, so a DataContract serializer leaves it out even
-        /// though it shows on the form.
+        /// REMARK carries a DataMember attribute, so a DataContract serializer includes it along
+        /// with the form field.
         /// </summary>
+        [System.Runtime.Serialization.DataMember]
         [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Text, SortID = 14)]
         public String REMARK { get; set; }
     }
