@@ -40,7 +40,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [PrimaryKey]
         [Required]
         [System.Runtime.Serialization.DataMember]
-        [DTOEdit("基础资料", ReadOnly = true, CType = DTOEdit.ControlType.Select, AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = nameof(FENLARIA.WMS7.Facade.SkuFacadeService.GetROSKUListByPage), AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateSourceUrl = nameof(FENLARIA.WMS7.Facade.SkuFacadeService.GetROSKUList), AutoComplateIsMatch = true)]
+        [DTOEdit("基础资料", CType = DTOEdit.ControlType.Select, AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = nameof(FENLARIA.WMS7.Facade.SkuFacadeService.GetROSKUListByPage), AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateSourceUrl = nameof(FENLARIA.WMS7.Facade.SkuFacadeService.GetROSKUList), AutoComplateIsMatch = true)]
         public string SKU_ID { get; set; }
         /// <summary>
         /// Product names are read-only and come from the product key rather than user input.
