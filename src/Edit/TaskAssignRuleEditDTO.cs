@@ -177,14 +177,17 @@ namespace FENLARIA.WMS7.DTO.Edit
         public string TASK_ASSIGN_STRATEGY { get; set; }
 
         [DTOEdit("规则设置",CType = DTOEditAttribute.ControlType.RadioButtonList)]
+        [ConvertValue(BoolConverEx.BoolenSelectValue)]
         [DataMember]
         public string IS_AUTO_ASSIGN_TASK{ get; set; }
 
         [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.RadioButtonList)]
+        [ConvertValue(BoolConverEx.BoolenSelectValue)]
         [DataMember]
         public string IS_AUTO_LOC_CONVERGE{ get; set; }
 
         [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.RadioButtonList)]
+        [ConvertValue(BoolConverEx.BoolenSelectValue)]
         [DataMember]
         public string IS_FILTER_LOC_CONVERGE_STATUS{ get; set; }
 
