@@ -49,8 +49,7 @@ namespace FENLARIA.WMS7.DTO.Query
 
         /// <summary>
         /// The status code is turned into readable text through the system-code list named
-        /// "OTransferStatus". The pick record uses "TransferStatus" for the same field, so the two
-        /// screens can show different text for one code.
+        /// "OTransferStatus", as on the pick record.
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "OTransferStatus")]

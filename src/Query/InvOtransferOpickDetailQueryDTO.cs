@@ -46,18 +46,18 @@ namespace FENLARIA.WMS7.DTO.Query
         public string SKU_NAME { get; set; }
 
         /// <summary>
-        /// This property has no DataMember attribute. Under data-contract serialization only marked
-        /// members are written, so TO_OWNER_ID is left out of the serialized record.
+        /// Under data-contract serialization only marked members are written, so TO_OWNER_ID
+        /// carries a DataMember attribute to be included in the serialized record.
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public string TO_OWNER_ID { get; set; }
 
         /// <summary>
-        /// The status text comes from the "TransferStatus" list, not from "OTransferStatus" as on
-        /// the order-line record.
+        /// The status text comes from the "OTransferStatus" list, as on the order-line record.
         /// </summary>
         [DataMember]
-        [ConvertValue(typeof(IConvertSysCode), "TransferStatus")]
+        [ConvertValue(typeof(IConvertSysCode), "OTransferStatus")]
         public string OTRANSFER_STATUS_SC { get; set; }
 
         [DataMember]
