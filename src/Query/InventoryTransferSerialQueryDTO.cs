@@ -25,6 +25,7 @@ namespace FENLARIA.WMS7.DTO.Query
         ///行号
         /// </summary>  
         [PrimaryKey]
+        [DataMember]
         [DTOQuery(SortID=1)]
         public decimal LINE_ID { get; set; }
     
