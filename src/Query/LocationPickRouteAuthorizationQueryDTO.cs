@@ -42,6 +42,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>
         /// Defaults to N, so a row for a user who has no grant shows as not authorized.
         /// </summary>
+        [DataMember]
         [DTOQuery(IsSearch = false, NotSort = true)]
         [ConvertValue("Y:是,N:否")]
         public string IS_AUTHORIZATION { get; set; } = "N";
