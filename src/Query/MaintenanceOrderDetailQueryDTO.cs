@@ -67,14 +67,15 @@ namespace FENLARIA.WMS7.DTO.Query
         {
             // Display counterpart of the detail line's own MAINTENANCE_ORDER_STATUS_SC. It uses
             // the same MaintenanceOrderStatus code set as the order header, so header and line
-            // statuses are read from one lookup. It is read-only; the hidden int is the member
-            // that actually carries the status.
+            // statuses are read from one lookup. Its setter ignores the value; the hidden int is
+            // the member that actually carries the status.
             get
             {
                 // An unset status gives "0" because the backing int defaults to zero. Each line's
                 // text comes from its own status, not the header's.
                 return MAINTENANCE_ORDER_STATUS_SC.ToString();
             }
+            private set { }
         }
         /// <summary>
         /// 数量_维护数量
