@@ -76,6 +76,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>
         /// 拒收量
         /// </summary>
+        [DataMember]
         [DTOQuery(IsSum = true)]
         public decimal REJECTED_QTY { get; set; }
         /// <summary>
