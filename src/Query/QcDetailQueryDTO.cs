@@ -138,9 +138,9 @@ namespace FENLARIA.WMS7.DTO.Query
 		[DTOQuery(IsHidden = true)]
 		public string IS_ATTACHMENT_CODE
 		{
-			// This property has only a getter, so it is always a mirror of IS_ATTACHMENT and
-			// cannot be set on its own. A serializer that writes values back on read will not
-			// assign it, and a change to IS_ATTACHMENT changes it at once.
+			// This property has a getter and an empty private setter, so it is always a mirror of
+			// IS_ATTACHMENT and cannot be set on its own. A serializer that writes values back on
+			// read will not change it, and a change to IS_ATTACHMENT changes it at once.
 			get
 			{
 				// This returns the same raw flag under a hidden "_CODE" column. The visible
@@ -148,6 +148,7 @@ namespace FENLARIA.WMS7.DTO.Query
 				// IS_ATTACHMENT gives null here as well.
 				return IS_ATTACHMENT;
 			}
+			private set { }
 		}
 
 		/// <summary>
