@@ -34,11 +34,11 @@ namespace FENLARIA.WMS7.DTO.Query
 
         /// <summary>
         /// Read-only mirror of SERIAL_STATUS, so it always carries the raw status code while
-        /// SERIAL_STATUS may be shown as text. With no setter it has nothing to assign on input.
+        /// SERIAL_STATUS may be shown as text. Its setter is empty, so it assigns nothing on input.
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string SERIAL_STATUS_CODE { get { return this.SERIAL_STATUS; } }
+        public string SERIAL_STATUS_CODE { get { return this.SERIAL_STATUS; } private set { } }
 
         /// <summary>
         /// Shown through the ReceiptSerialStatus system code list; use SERIAL_STATUS_CODE where the
