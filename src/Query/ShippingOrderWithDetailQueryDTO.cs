@@ -89,6 +89,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>
         /// 出库单状态编码
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true, RenderWithHidden = true)]
         public int ORDER_STATUS_CODE { get; set; }
 
