@@ -98,9 +98,8 @@ namespace FENLARIA.WMS7.DTO.Query
         public decimal STOCKUP_QTY { set; get; }
 
         /// <summary>
-        /// Read-only and computed, so it is serialized but never set from query data. It always
-        /// equals STOCKUP_QTY: a row with 30 staged shows 30 here as well. Because SortID 5 puts it
-        /// before AVAILABLE_QTY, the staged quantity is shown twice with different widths.
+        /// Read-only and computed, so it is serialized but never set from query data. It is the
+        /// allocated quantity less the quantity already staged. SortID 5 puts it before AVAILABLE_QTY.
         /// </summary>
         [DataMember]
         [DTOQuery(SortID = 5, Width = 100, IsSum = true)]
@@ -110,7 +109,7 @@ namespace FENLARIA.WMS7.DTO.Query
             // on the value.
             get
             {
-                return this.STOCKUP_QTY;
+                return this.ALLOCATED_QTY - this.STOCKUP_QTY;
             }
         }
 
