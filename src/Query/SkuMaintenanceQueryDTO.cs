@@ -25,7 +25,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DTOQuery(IsHidden = true)]
         [DataMember]
-        public string OWNER_SKU_ID { get { return OWNER_ID + "|^|" + SKU_ID; } }
+        public string OWNER_SKU_ID { get { return OWNER_ID + "|^|" + SKU_ID; } private set { } }
 
         [DataMember]
         [PrimaryKey]        
