@@ -197,7 +197,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// 备注
         /// </summary>
         [DataMember]
-        public decimal REMARK { get; set; }
+        public string REMARK { get; set; }
 
     }
 
