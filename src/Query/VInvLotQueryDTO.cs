@@ -426,8 +426,9 @@ namespace FENLARIA.WMS7.DTO.Query
 
     /// <summary>
     /// The new members below hide the base properties rather than overriding them. Through a
-    /// VInvLotQueryDTO reference, the base values are read and written, and they stay separate from
-    /// the values set through this type. Of the hiding members, only RECEIPT_DATE carries
+    /// VInvLotQueryDTO reference, the base values are read and written; the base RECEIPT_DATE stays
+    /// separate from the one set through this type, while the quantity members pass through to the
+    /// base. Of the hiding members, only RECEIPT_DATE carries
     /// DataMember.
     /// </summary>
     [Serializable]
@@ -449,16 +450,16 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>
         /// 已分配数量
         /// </summary>
-        public new decimal ALLOCATED_QTY { get; set; }
+        public new decimal ALLOCATED_QTY { get { return base.ALLOCATED_QTY; } set { base.ALLOCATED_QTY = value; } }
 
         /// <summary>
         /// 已拣货数量
         /// </summary>
-        public new decimal PICKED_QTY { get; set; }
+        public new decimal PICKED_QTY { get { return base.PICKED_QTY; } set { base.PICKED_QTY = value; } }
 
         /// <summary>
         /// 冻结数量
         /// </summary>
-        public new decimal HOLD_QTY { get; set; }
+        public new decimal HOLD_QTY { get { return base.HOLD_QTY; } set { base.HOLD_QTY = value; } }
     }
 }
