@@ -538,9 +538,10 @@ namespace FENLARIA.WMS7.DTO.Query
         public string LOT_ATTR04 { get; set; }
 
         /// <summary>
-        /// This property has no [DataMember] attribute, so under this data contract it is not
+        /// This property has a [DataMember] attribute, so under this data contract it is
         /// serialized.
         /// </summary>
+        [DataMember]
         public string LOT_ATTR05 { get; set; }
 
         /// <summary>
