@@ -98,6 +98,7 @@ namespace FENLARIA.WMS7.DTO.Query
         public Decimal? TOTAL_AMOUNT { get; set; }
 		
         //是否按比例计算
+        [DataMember]
         [ConvertValue("Y:是,N:否")]
         public string IS_BYRATE { get; set; }
 		
