@@ -20,9 +20,9 @@ namespace FENLARIA.WMS7.DTO.Enum
         OneselfBorrow = 1,
 
         /// <summary>
-        /// 自检借机
+        /// 自检维修
         /// </summary>
-        [Description("自检借机")]
+        [Description("自检维修")]
         OneselfMaintenance = 2
     }
 }
