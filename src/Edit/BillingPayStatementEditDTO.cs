@@ -58,7 +58,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基本信息", ReadOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetObjectModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO),
+        [DTOEdit("基本信息", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetObjectModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO),
                         AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetObjectModeList")]
         public string BILLING_OBJECT_ID { get; set; }
 
