@@ -464,10 +464,9 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
 
 
         /// <summary>
-        /// This property has no DataMember attribute, so DataContract serialization never carries
-        /// it; only the control bound through AutoComplateSndID on TRANSPORT_MODE_ID fills it on
-        /// the screen side.
+        /// Filled by the control bound through AutoComplateSndID on TRANSPORT_MODE_ID.
         /// </summary>
+        [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.None)]
         public string TRANSPORT_MODE_GID { get; set; }
 

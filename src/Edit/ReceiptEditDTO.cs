@@ -16,9 +16,8 @@ using System.Text.Json.Serialization;
 namespace FENLARIA.WMS7.DTO.Edit
 {
     /// <summary>
-    /// Only members marked DataMember are written by a data contract serializer. TRANSPORT_MODE_GID
-    /// has no DataMember, so it is left out of that output, while every other property here is
-    /// included.
+    /// Only members marked DataMember are written by a data contract serializer; every property
+    /// here is one.
     /// </summary>
     [Serializable, DataContract]
     public class ReceiptEditDTO : UdfDTO
@@ -601,6 +600,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 运输方式
         /// </summary>
+        [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.HiddenField)]
         public string TRANSPORT_MODE_GID { get; set; }
         /// <summary>

@@ -54,7 +54,7 @@ namespace FENLARIA.WMS7.DTO.Tests
         }
 
         [Fact]
-        public void OnlyDataMembersCrossAndUnderTheirPropertyNames()
+        public void TransportModeAndItsHiddenIdCrossUnderTheirPropertyNames()
         {
             ReceiptEditDTO receipt = new ReceiptEditDTO { RECEIPT_ID = "R1", TRANSPORT_MODE_ID = "TRUCK", TRANSPORT_MODE_GID = "G7" };
 
@@ -62,8 +62,8 @@ namespace FENLARIA.WMS7.DTO.Tests
 
             Assert.Contains("<RECEIPT_ID>R1</RECEIPT_ID>", xml);
             Assert.Equal("TRUCK", back.TRANSPORT_MODE_ID);
-            Assert.DoesNotContain("G7", xml);
-            Assert.Null(back.TRANSPORT_MODE_GID);
+            Assert.Contains("<TRANSPORT_MODE_GID>G7</TRANSPORT_MODE_GID>", xml);
+            Assert.Equal("G7", back.TRANSPORT_MODE_GID);
         }
 
         [Fact]
