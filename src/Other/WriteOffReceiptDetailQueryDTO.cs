@@ -75,10 +75,11 @@ namespace FENLARIA.WMS7.DTO.Other
             {
                 // Derived on every read from three stored quantities with no floor, so
                 // over-receipt or rejection yields a negative value; expected 100, received 60,
-                // rejected 10 gives 30. It has a getter only, so this value is not restored from
+                // rejected 10 gives 30. Its setter ignores the value, so it is not restored from
                 // incoming data.
                 return EXPECTED_QTY - RECEIVED_QTY - REJECTED_QTY;
             }
+            private set { }
         }
         /// <summary>
         /// 可收货数

@@ -18,7 +18,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string GUID { get { return Guid.NewGuid().ToString(); } }
+        public string GUID { get { return Guid.NewGuid().ToString(); } private set { } }
 
         /// <summary>
         /// 货主

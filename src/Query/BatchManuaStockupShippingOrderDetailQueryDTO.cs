@@ -30,6 +30,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // contain "|".
                 return SHIPPING_ORDER_ID + "|" + LINE_ID.ToString();
             }
+            private set { }
         }
 
         /// <summary>

@@ -16,12 +16,12 @@ namespace FENLARIA.WMS7.DTO.Query {
     
         /// <summary>
         /// Computed key joining the group and code with a pipe, for example group "COLOR" and code
-        /// "RED" give "COLOR|RED". It has no setter, so it is read-only on the client. It is hidden
+        /// "RED" give "COLOR|RED". Its setter ignores the value, so it is read-only on the client. It is hidden
         /// from the query grid.
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string ID { get { return GROUP_ID + "|" + CODE_ID; } }
+        public string ID { get { return GROUP_ID + "|" + CODE_ID; } private set { } }
 
 	    
         [DataMember]

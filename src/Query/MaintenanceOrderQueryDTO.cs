@@ -41,8 +41,8 @@ namespace FENLARIA.WMS7.DTO.Query
         {
             // Read-only view of MAINTENANCE_ORDER_STATUS_SC, kept as a separate string property so
             // the ConvertValue attribute can map the status code to its display text while the raw
-            // int stays hidden in the grid. With no setter, any value sent in for this member
-            // during deserialization has nowhere to go; only the int field carries the status.
+            // int stays hidden in the grid. Its setter ignores any value sent in for this member
+            // during deserialization; only the int field carries the status.
             get
             {
                 // Converting the int to a string is what the code lookup keys on, e.g. a status of
@@ -50,6 +50,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // produces "0" rather than null.
                 return MAINTENANCE_ORDER_STATUS_SC.ToString();
             }
+            private set { }
         }
         /// <summary>
         /// 货主
@@ -110,6 +111,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // non-nullable int.
                 return MP_GEN_DIMENSION_SC.ToString();
             }
+            private set { }
         }
         /// <summary>
         /// 数量_原始数量
@@ -163,6 +165,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // from a real code 0 here.
                 return MO_GENERATE_TYPE_SC.ToString();
             }
+            private set { }
         }
         /// <summary>
         /// 是否自动Hold

@@ -23,7 +23,7 @@ namespace FENLARIA.WMS7.DTO.Query
 		[DataMember, DTOQuery(IsHidden = true)]
 		public string QC_LINE_ID
 		{
-			// Read-only composite key, computed on every read and never stored. With no setter, a
+			// Read-only composite key, computed on every read and never stored. Its setter is empty, so a
 			// value sent by a client for this member is not assigned back to the object. Any code
 			// that splits the key must use the exact "|^|" separator.
 			get
@@ -34,6 +34,7 @@ namespace FENLARIA.WMS7.DTO.Query
 				// "|^|3".
 				return QC_ID + "|^|" + LINE_ID.ToString();
 			}
+			private set { }
 		}
 
 
@@ -129,7 +130,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// 是否有附件代码
         /// </summary>
         [DataMember, DTOQuery(IsHidden = true, RenderWithHidden = true)]
-        public string IS_ATTACHMENT_CODE { get { return IS_ATTACHMENT; } }
+        public string IS_ATTACHMENT_CODE { get { return IS_ATTACHMENT; } private set { } }
         /// <summary>
         /// 暂扣数量
         /// </summary>

@@ -23,7 +23,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string PRIMARY_KEY { get { return Guid.NewGuid().ToString("N"); } }
+        public string PRIMARY_KEY { get { return Guid.NewGuid().ToString("N"); } private set { } }
 
         [DataMember]
         public String OWNER_ID { get; set; }

@@ -29,7 +29,7 @@ namespace FENLARIA.WMS7.DTO.Query
         public string KEY_SHIPPING_ORDER_ID
         {
             // Computed on every read from the order number and the line number, with no backing
-            // field, so it always matches the two properties it is built from. It has no setter,
+            // field, so it always matches the two properties it is built from. Its setter is empty,
             // so a value sent in for this member cannot be stored and is rebuilt from
             // SHIPPING_ORDER_ID and LINE_ID instead. For example, order "SO001" with line 3 gives
             // "SO001|^|3". The key is only unique while order numbers never contain the "|^|"
@@ -40,6 +40,7 @@ namespace FENLARIA.WMS7.DTO.Query
             // "3.0". Anything that matches or splits this key must therefore use the same scale
             // and culture as the code that produced it.
             get { return SHIPPING_ORDER_ID + "|^|" + LINE_ID; }
+            private set { }
         }
 
         /// <summary>

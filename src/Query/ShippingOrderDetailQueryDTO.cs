@@ -36,7 +36,7 @@ namespace FENLARIA.WMS7.DTO.Query
             get
             {
                 // The row key is built on each read from SHIPPING_ORDER_ID and LINE_ID, so it has
-                // no setter and cannot drift from those two values. The "|^|" separator keeps the
+                // an empty setter and cannot drift from those two values. The "|^|" separator keeps the
                 // order number and line number apart, so any code that splits the key must use the
                 // same separator. Because LINE_ID is a decimal, its stored scale shows up in the
                 // text: order "SO1" with LINE_ID 3 gives "SO1|^|3", but 3.0m gives "SO1|^|3.0", so
@@ -44,6 +44,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // nothing to the string, so line 3 with no order number gives "|^|3".
                 return this.SHIPPING_ORDER_ID + "|^|" + this.LINE_ID;
             }
+            private set { }
         }
         /// <summary>
         /// 运单号

@@ -115,28 +115,28 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [DTOQuery(IsSum = true)]
-        public decimal ALLOCATED_PACK_QTY => ALLOCATED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY);
+        public decimal ALLOCATED_PACK_QTY { get { return ALLOCATED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY); } private set { } }
 
         /// <summary>
         /// 拣取箱数_订单拣取数量 / 包装明细.包装数量_视图
         /// </summary>
         [DataMember]
         [DTOQuery(IsSum = true)]
-        public decimal PICKED_PACK_QTY => PICKED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY);
+        public decimal PICKED_PACK_QTY { get { return PICKED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY); } private set { } }
 
         /// <summary>
         /// 装箱箱数_订单装箱数量 / 包装明细.包装数量_视图
         /// </summary>
         [DataMember]
         [DTOQuery(IsSum = true)]
-        public decimal SHIPPED_PACK_QTY => SHIPPED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY);
+        public decimal SHIPPED_PACK_QTY { get { return SHIPPED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY); } private set { } }
 
         /// <summary>
         /// 复核箱数_订单复核数量 / 包装明细.包装数量_视图
         /// </summary>
         [DataMember]
         [DTOQuery(IsSum = true)]
-        public decimal REVIEWED_PACK_QTY => REVIEWED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY);
+        public decimal REVIEWED_PACK_QTY { get { return REVIEWED_QTY / (PACK_QTY == Decimal.Zero ? Decimal.One : PACK_QTY); } private set { } }
 
         [DataMember]
         public string UOM_ID { get; set; } = default;

@@ -45,7 +45,7 @@ namespace FENLARIA.WMS7.DTO.Query
     ///</summary>
     [DataMember]
     [DTOQueryAttribute(IsHidden = true)]
-    public string OWNER_SKU_LINE_ID { get { return OWNER_ID + "|^|" + SKU_ID +"|^|" + LINE_ID.ToString(); } }
+    public string OWNER_SKU_LINE_ID { get { return OWNER_ID + "|^|" + SKU_ID +"|^|" + LINE_ID.ToString(); } private set { } }
     
     ///<summary>
     /// 商品名称

@@ -28,7 +28,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// for it cannot be stored.
         /// </summary>
         [DataMember]
-        public string SKU_PROPERTY => "差异";
+        public string SKU_PROPERTY { get { return "差异"; } private set { } }
 
         /// <summary>
         /// Nullable, so a missing quantity stays null rather than being read as zero.

@@ -35,7 +35,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>                
         [DataMember]
         [DTOQuery(IsHidden = true)]
-        public string KEY_WORK_ORDER_ID => WORK_ORDER_ID + "|^|" + LINE_ID;
+        public string KEY_WORK_ORDER_ID { get { return WORK_ORDER_ID + "|^|" + LINE_ID; } private set { } }
 
         /// <summary>
         /// 分播任务单号

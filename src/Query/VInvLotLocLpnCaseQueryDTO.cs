@@ -120,6 +120,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // the warning threshold governs here.
                 return 10;
             }
+            private set { }
         }
 
         /// <summary>
@@ -163,6 +164,7 @@ namespace FENLARIA.WMS7.DTO.Query
                 // so one of the two comparisons above has already returned.
                 return 10;
             }
+            private set { }
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
         [DataMember, DTOEdit("基本信息")]
         public string CREATED_DATE_DESCR
         {
-            // This property has a getter only. It is computed from CREATED_DATE on every read, so
+            // Its setter ignores the value. It is computed from CREATED_DATE on every read, so
             // it cannot be set from the page, and a posted value for it has nowhere to go. Any
             // change to the creation time has to go through CREATED_DATE, which is itself hidden
             // on the form.
@@ -139,6 +139,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
                 // server each time the getter runs; it is never parsed back into CREATED_DATE.
                 return CREATED_DATE.Value.ToString(Quantum.FrameWorkCore.CommonModels.QtFormatSetting.GetQtFormatSettingByCache().DateFormatString);
             }
+            private set { }
         }
 
         /// <summary>

@@ -43,13 +43,14 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
         {
             // The getter returns the raw integer code as text; the ConvertValue attribute maps it
             // to a display description using the MaintenanceOrderStatus system code list, so this
-            // member has no setter and follows the status code directly.
+            // member's setter ignores the value and it follows the status code directly.
             get
             {
                 // An integer status always yields a non-null string here, so the converter
                 // receives a value even when the status is zero.
                 return MAINTENANCE_ORDER_STATUS_SC.ToString();
             }
+            private set { }
         }
 
         /// <summary>
@@ -112,6 +113,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
                 // empty value.
                 return MP_GEN_DIMENSION_SC.ToString();
             }
+            private set { }
         }
 
         /// <summary>
@@ -148,6 +150,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
                 // with its description.
                 return MO_GENERATE_TYPE_SC.ToString();
             }
+            private set { }
         }
 
         /// <summary>

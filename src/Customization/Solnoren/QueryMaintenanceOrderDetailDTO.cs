@@ -72,7 +72,7 @@ namespace FENLARIA.WMS7.DTO.Customization.Solnoren
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "MaintenanceOrderStatus")]
-        public string MAINTENANCE_ORDER_STATUS_SC_DESCR { get { return MAINTENANCE_ORDER_STATUS_SC.ToString(); } }
+        public string MAINTENANCE_ORDER_STATUS_SC_DESCR { get { return MAINTENANCE_ORDER_STATUS_SC.ToString(); } private set { } }
 
         /// <summary>
         /// 养护数量
