@@ -137,10 +137,9 @@ namespace FENLARIA.WMS7.DTO.Query
             set;
         }
         /// <summary>
-        /// Carries no DataMember while the class is a DataContract, so the data-contract serializer
-        /// never sends it and a client always reads 0. Add DataMember if the client needs the
-        /// numeric status.
+        /// 出库单状态编码
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public int ORDER_STATUS_CODE
         {

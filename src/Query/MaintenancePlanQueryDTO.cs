@@ -149,9 +149,9 @@ namespace FENLARIA.WMS7.DTO.Query
         public string MP_UDF10 { get; set; }
 
         /// <summary>
-        /// Has no [DataMember], unlike every other member here, so the data contract serializer
-        /// leaves CREATED_BY out of the payload.
+        /// 建档人
         /// </summary>
+        [DataMember]
         public string CREATED_BY { get; set; }
 
         [DataMember]

@@ -82,6 +82,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// <summary>
         /// 订单状态 (隐藏域用于排序)
         /// </summary>
+        [DataMember]
         [DTOQuery(IsHidden = true)]
         public int ORDER_STATUS_CODE { get; set; }
 
