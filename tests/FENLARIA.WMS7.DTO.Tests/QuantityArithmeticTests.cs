@@ -26,6 +26,7 @@ namespace FENLARIA.WMS7.DTO.Tests
         [InlineData("PALLET_SURPLUS_WEIGHT", 1000, 650, 350)]
         [InlineData("PALLET_SURPLUS_VOLUME", 80, 30, 50)]
         [InlineData("UNUSED_QTY", 10, 7, 3)]
+        [InlineData("CAN_STOCKUP_QTY", 50, 30, 20)]
         public void RemainderIsWholeLessUsed(string remainder, int whole, int used, int expected)
         {
             decimal actual;
@@ -39,6 +40,9 @@ namespace FENLARIA.WMS7.DTO.Tests
                     break;
                 case "PALLET_SURPLUS_VOLUME":
                     actual = new WavePalletEstimationPalletArrange { PALLET_VOLUME_LIMIT = whole, PALLET_VOLUME = used, PALLET_WEIGHT_LIMIT = 1, PALLET_WEIGHT = 2 }.PALLET_SURPLUS_VOLUME;
+                    break;
+                case "CAN_STOCKUP_QTY":
+                    actual = new ShippingWhDetailManualQueryDTO { ALLOCATED_QTY = whole, STOCKUP_QTY = used }.CAN_STOCKUP_QTY;
                     break;
                 default:
                     actual = new UncompletedReplenishmentDTO { REP_QTY = whole, USED_QTY = used }.UNUSED_QTY;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Text.Json;
 using FENLARIA.Configration.DTO.Other;
 using FENLARIA.WMS7.DTO.Edit;
+using FENLARIA.WMS7.DTO.Query;
 using Xunit;
 
 namespace FENLARIA.WMS7.DTO.Tests
@@ -14,15 +15,15 @@ namespace FENLARIA.WMS7.DTO.Tests
     /// </summary>
     public class SerialisationTests
     {
-        private static ReceiptEditDTO RoundTrip(ReceiptEditDTO receipt, out string xml)
+        private static T RoundTrip<T>(T value, out string xml)
         {
-            DataContractSerializer serializer = new DataContractSerializer(typeof(ReceiptEditDTO));
+            DataContractSerializer serializer = new DataContractSerializer(typeof(T));
             using (MemoryStream stream = new MemoryStream())
             {
-                serializer.WriteObject(stream, receipt);
+                serializer.WriteObject(stream, value);
                 xml = Encoding.UTF8.GetString(stream.ToArray());
                 stream.Position = 0;
-                return (ReceiptEditDTO)serializer.ReadObject(stream);
+                return (T)serializer.ReadObject(stream);
             }
         }
 
@@ -64,6 +65,25 @@ namespace FENLARIA.WMS7.DTO.Tests
             Assert.Equal("TRUCK", back.TRANSPORT_MODE_ID);
             Assert.Contains("<TRANSPORT_MODE_GID>G7</TRANSPORT_MODE_GID>", xml);
             Assert.Equal("G7", back.TRANSPORT_MODE_GID);
+        }
+
+        [Fact]
+        public void RowWithComputedKeySurvivesDataContractRoundTrip()
+        {
+            SkuMaintenanceQueryDTO back = RoundTrip(new SkuMaintenanceQueryDTO { OWNER_ID = "O1", SKU_ID = "S9" }, out _);
+
+            Assert.Equal("O1", back.OWNER_ID);
+            Assert.Equal("O1|^|S9", back.OWNER_SKU_ID);
+        }
+
+        [Fact]
+        public void StatusRowKeepsItsFieldsThroughDataContractRoundTrip()
+        {
+            LoadStatusQueryDTO back = RoundTrip(new LoadStatusQueryDTO { ORDER_ID = "L1", STATUS = "30", SEQ_NO = 2 }, out _);
+
+            Assert.Equal("L1", back.ORDER_ID);
+            Assert.Equal("30", back.STATUS);
+            Assert.Equal(2m, back.SEQ_NO);
         }
 
         [Fact]
