@@ -6,7 +6,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 12: alias and mirror properties, two names over one value.
+    /// Alias and mirror properties, two names over one value.
     /// </summary>
     public class AliasPropertyTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 18: constructors that copy their arguments (PickMethodDataDTO, InvKeyDTO, InvFromToDTO, Tuple5/HasTuple5, MatchingEntity).
+    /// Constructors that copy their arguments (PickMethodDataDTO, InvKeyDTO, InvFromToDTO, Tuple5/HasTuple5, MatchingEntity).
     /// </summary>
     public class ArgumentCopyingConstructorTests
     {

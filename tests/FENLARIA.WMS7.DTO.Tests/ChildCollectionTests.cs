@@ -7,12 +7,12 @@ using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Model;
 using Xunit;
 
-#pragma warning disable CS0618 // the Model classes are marked Obsolete; their constructors are still the job
+#pragma warning disable CS0618 // the Model classes are marked Obsolete; their constructors are still in use
 
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 17: empty child collections built by constructors (PackEditDTO, ReceiptEditDTO, Model/*).
+    /// Empty child collections built by constructors (PackEditDTO, ReceiptEditDTO, Model/*).
     /// </summary>
     public class ChildCollectionTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 5: composite keys, read-only joins of a row's key parts.
+    /// Composite keys, read-only joins of a row's key parts.
     /// </summary>
     public class CompositeKeyTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 13: dates shown as text (CREATED_DATE_DESCR, PRINT_TIME) and the ORDER_DATE2 setter.
+    /// Dates shown as text (CREATED_DATE_DESCR, PRINT_TIME) and the ORDER_DATE2 setter.
     /// </summary>
     [Collection(DateDisplayTests.FormatSettingCollection)]
     public class DateDisplayTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 14: RateOwnerId/RateOwnerName fallbacks, CustomizedOptional status flags, IS_CURRENT_TIME_PERIOD.
+    /// RateOwnerId/RateOwnerName fallbacks, CustomizedOptional status flags, IS_CURRENT_TIME_PERIOD.
     /// </summary>
     public class FallbackAndFlagTests
     {

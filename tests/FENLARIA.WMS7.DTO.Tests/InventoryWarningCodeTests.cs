@@ -4,7 +4,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 10: inventory warning codes 10 (normal), 20 (warning) and 30 (abnormal).
+    /// Inventory warning codes 10 (normal), 20 (warning) and 30 (abnormal).
     /// </summary>
     public class InventoryWarningCodeTests
     {

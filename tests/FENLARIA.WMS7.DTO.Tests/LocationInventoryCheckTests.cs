@@ -5,7 +5,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 3: the location inventory checks (SkuSummaryValid, LocInvValid).
+    /// The location inventory checks (SkuSummaryValid, LocInvValid).
     /// </summary>
     public class LocationInventoryCheckTests
     {

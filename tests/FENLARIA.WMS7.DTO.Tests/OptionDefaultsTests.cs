@@ -6,7 +6,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 4: the option defaults set by constructors.
+    /// The option defaults set by constructors.
     /// </summary>
     public class OptionDefaultsTests
     {

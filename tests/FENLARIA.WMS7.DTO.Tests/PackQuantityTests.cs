@@ -5,7 +5,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 8: pack quantities, each piece quantity divided by the pack size, a pack size of 0 counting as 1.
+    /// Pack quantities, each piece quantity divided by the pack size, a pack size of 0 counting as 1.
     /// </summary>
     public class PackQuantityTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 6: PRIMARY_KEY joins a row's id and line, and setting it splits them back.
+    /// PRIMARY_KEY joins a row's id and line, and setting it splits them back.
     /// </summary>
     public class PrimaryKeyRoundTripTests
     {

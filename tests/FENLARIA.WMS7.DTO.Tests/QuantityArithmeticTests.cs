@@ -9,7 +9,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 9: quantity arithmetic (open, unused, surplus and unreceived quantities, dashboard totals, serial count).
+    /// Quantity arithmetic (open, unused, surplus and unreceived quantities, dashboard totals, serial count).
     /// </summary>
     public class QuantityArithmeticTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 2: the receipt basket (ReceiptBasketDTO.AddDetail).
+    /// The receipt basket (ReceiptBasketDTO.AddDetail).
     /// </summary>
     public class ReceiptBasketTests
     {

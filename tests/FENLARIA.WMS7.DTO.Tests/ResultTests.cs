@@ -4,7 +4,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 1: the Result&lt;T&gt; envelope.
+    /// The Result&lt;T&gt; envelope.
     /// </summary>
     public class ResultTests
     {

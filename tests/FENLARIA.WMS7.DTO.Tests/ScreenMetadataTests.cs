@@ -13,7 +13,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 19: metadata for screens and grids, read back by reflection as the calling application does.
+    /// Metadata for screens and grids, read back by reflection as the calling application does.
     /// </summary>
     public class ScreenMetadataTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 16: Edit DTO constructors that fill UdfDTO.ListSubModules with the screen's tabs.
+    /// Edit DTO constructors that fill UdfDTO.ListSubModules with the screen's tabs.
     /// </summary>
     public class ScreenTabTests
     {

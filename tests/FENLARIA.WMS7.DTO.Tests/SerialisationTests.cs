@@ -11,7 +11,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 20: carrying data through DataContractSerializer and System.Text.Json.
+    /// Carrying data through DataContractSerializer and System.Text.Json.
     /// </summary>
     public class SerialisationTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 15: the session token of API messages (WmsApiBaseDTO.token).
+    /// The session token of API messages (WmsApiBaseDTO.token).
     /// </summary>
     public class SessionTokenTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Job 11: status codes for display, the int code as text under the ConvertValue code list that names it.
+    /// Status codes for display, the int code as text under the ConvertValue code list that names it.
     /// </summary>
     public class StatusDisplayCodeTests
     {
