@@ -16,16 +16,12 @@ namespace FENLARIA.WMS7.DTO.Edit
     public class InvCountRuleV1EditDTO : UdfDTO
     {
         /// <summary>
-        /// A new instance starts with ROW_VERSION set to "V1", so a freshly built rule already
-        /// carries a row version before any edit form fills it. Callers that deserialize or copy
-        /// into this object overwrite it only if they supply a value of their own.
+        /// A new instance has no ROW_VERSION: the update timestamp comes from the stored row and is
+        /// sent back unchanged, so a request that leaves it out carries none.
         /// </summary>
         public InvCountRuleV1EditDTO()
         {
-             // This literal is also the value a create request sends when the client leaves
-             // ROW_VERSION out. Changing it changes what every new rule is stamped with, and the
-             // property sits hidden in the 基础资料 group, so no user can correct it on screen.
-             this.ROW_VERSION = "V1";
+             this.ROW_VERSION = null;
         }
 
         /// <summary>

@@ -23,13 +23,13 @@ namespace FENLARIA.WMS7.DTO.Tests
             Assert.True(assembly.IsSaveBomDetail);
             Assert.Equal((true, false, false, false), (l.IsLocStatusExceipion, l.IsNotCheckLocStauts, l.IsAllowUpdateCurrentStatus, l.IsSkipIfNotExist));
             Assert.Equal((false, false, true, false), (v.IsNotFilterPerson, v.IsUpdateCaseDetailTheoryWeight, v.IsCheckFlow, v.IsPopularSkuProcess));
-            Assert.Equal("V1", new InvCountRuleV1EditDTO().ROW_VERSION);
+            Assert.Null(new InvCountRuleV1EditDTO().ROW_VERSION);
         }
 
         [Theory]
-        [InlineData("{\"WH_ID\":\"WH1\"}", "V1")]
+        [InlineData("{\"WH_ID\":\"WH1\"}", null)]
         [InlineData("{\"WH_ID\":\"WH1\",\"ROW_VERSION\":\"V7\"}", "V7")]
-        public void RowVersionIsV1UnlessTheCallerSuppliesOne(string json, string expected)
+        public void RowVersionIsEmptyUnlessTheCallerSuppliesOne(string json, string expected)
         {
             Assert.Equal(expected, JsonConvert.DeserializeObject<InvCountRuleV1EditDTO>(json).ROW_VERSION);
         }
