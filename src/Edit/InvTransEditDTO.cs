@@ -493,7 +493,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         [DataMember]
         [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
-        public DateTime? EXTERNAL_ORDER_ID
+        public string EXTERNAL_ORDER_ID
         { get; set; }
     }
 }
