@@ -547,13 +547,11 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         public string PLACE_DELIVERY { get; set; }
 
         /// <summary>
-        /// This is a non-nullable DateTime, unlike the other dates here. When no value is sent it
-        /// stays at DateTime.MinValue rather than null, so callers cannot tell an empty appointment
-        /// from a set one.
+        /// 预约时间；未填写时为 null。
         /// </summary>
         [DTOEdit("运输")]
         [DataMember]
-        public DateTime APPOINTMENT_TIME { get; set; }
+        public DateTime? APPOINTMENT_TIME { get; set; }
 
         /// <summary>
         /// These user-defined fields all fall under the "自定义字段" group. R_REMARK is declared between

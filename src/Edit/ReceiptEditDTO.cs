@@ -708,7 +708,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEdit("运输")]
-        public DateTime APPOINTMENT_TIME { get; set; }
+        public DateTime? APPOINTMENT_TIME { get; set; }
         /// <summary>
         /// 运单号
         /// </summary>
