@@ -93,7 +93,7 @@ namespace FENLARIA.WMS7.DTO.Query
         /// 备注
         /// </summary>
         [DataMember]
-        public decimal  REMARK { get; set; }
+        public string  REMARK { get; set; }
         /// <summary>
         /// 税率
         /// </summary>
