@@ -323,11 +323,10 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode),"StockupStatus")]
-        public int STOCKUP_STATUS_SC { get; set; }
+        public string STOCKUP_STATUS_SC { get; set; }
 
         /// <summary>
-        /// Text partner of STOCKUP_STATUS_SC; the types are swapped compared with the VAS status
-        /// pair, where the _SC field is the string.
+        /// Code partner of STOCKUP_STATUS_SC, which shows the StockupStatus system code as text.
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden =true)]

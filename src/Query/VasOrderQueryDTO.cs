@@ -311,11 +311,10 @@ namespace FENLARIA.WMS7.DTO.Query
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "StockupStatus")]
-        public int STOCKUP_STATUS_SC { get; set; }
+        public string STOCKUP_STATUS_SC { get; set; }
 
         /// <summary>
-        /// Text partner of STOCKUP_STATUS_SC, which is an int converted through the StockupStatus
-        /// system code.
+        /// Code partner of STOCKUP_STATUS_SC, which shows the StockupStatus system code as text.
         /// </summary>
         [DataMember]
         [DTOQuery(IsHidden = true)]
