@@ -31,7 +31,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 加工条件值
         /// </summary>
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateAdvancedSearchAction = "GetStorageLevelListByPage", AutoComplateAdvancedSearchType = typeof(SkuAdvancedRetrievalQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetSkus")]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateAdvancedSearchAction = "GetROSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuAdvancedRetrievalQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetSkus")]
         [DataMember]
         [System.ComponentModel.DataAnnotations.Required]
         public string MAINTENANCE_VALUE { get; set; }
