@@ -30,11 +30,10 @@ namespace FENLARIA.WMS7.DTO.Query
         public string RELAY_CONTAINER { get; set; }
 
         /// <summary>
-        /// This attribute passes the creator through the TaskType code list like the relay fields
-        /// above it, so a value missing from that list has no mapped text.
+        /// The creator's user id, shown as text through the user converter.
         /// </summary>
         [DataMember]
-        [ConvertValue(typeof(IConvertSysCode), "TaskType")]
+        [ConvertValue(typeof(IConvertUserId), "")]
         public string CREATED_BY { get; set; }
 
         [DataMember]
