@@ -102,7 +102,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
 		/// </summary>
 		[DataMember()]
 		[ConvertValueAttribute(typeof(IConvertAttrCode), "SkuProperty")]
-		[DTOEditAttribute("查询条件", CType = DTOEditAttribute.ControlType.DropdownList)]
+		[DTOEditAttribute("查询条件", CType = DTOEditAttribute.ControlType.DropDownList)]
 		public string SKU_PROPERTY { get; set; }
 		[DataMember()]
 		[DTOEditAttribute("查询条件")]

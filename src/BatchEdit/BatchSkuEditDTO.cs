@@ -84,7 +84,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         [PrimaryKeyAttribute]
         [Required]
         [DataMember]
-        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.OwnerQueryDTO), AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateSourceUrl = "GetOwnerModeList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.OwnerQueryDTO), AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateSourceUrl = "GetOwnerModeList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string OWNER_ID { get; set; }
 
 
@@ -134,7 +134,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// 货品类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuClassQueryDTO), AutoComplateAdvancedSearchAction = "GetSkuClassListByPage", AutoComplateSourceUrl = "GetSkuClassByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuClassQueryDTO), AutoComplateAdvancedSearchAction = "GetSkuClassListByPage", AutoComplateSourceUrl = "GetSkuClassByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string SKU_CLASS_ID { get; set; }
 
 
@@ -143,7 +143,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string SKU_CLASS_ID2 属性
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuClassQueryDTO), AutoComplateAdvancedSearchAction = "GetSkuClassListByPage", AutoComplateSourceUrl = "GetSkuClassByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuClassQueryDTO), AutoComplateAdvancedSearchAction = "GetSkuClassListByPage", AutoComplateSourceUrl = "GetSkuClassByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string SKU_CLASS_ID2 { get; set; }
         #endregion
 
@@ -153,7 +153,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PackQueryDTO), AutoComplateAdvancedSearchAction = "GetPackListByPage", AutoComplateSourceUrl = "GetPackByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PackQueryDTO), AutoComplateAdvancedSearchAction = "GetPackListByPage", AutoComplateSourceUrl = "GetPackByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PACK_ID { get; set; }
 
 
@@ -162,7 +162,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LotTemplateQueryDTO), AutoComplateAdvancedSearchAction = "GetLotTemplateListByPage", AutoComplateSourceUrl = "GetLotTemplateByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LotTemplateQueryDTO), AutoComplateAdvancedSearchAction = "GetLotTemplateListByPage", AutoComplateSourceUrl = "GetLotTemplateByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string LOT_TEMPLATE_ID { get; set; }
 
 
@@ -171,7 +171,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string CARTON_GROUP 属性
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.CartonQueryDTO), AutoComplateAdvancedSearchAction = "GetCartonListByPage", AutoComplateSourceUrl = "GetCartonList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.CartonQueryDTO), AutoComplateAdvancedSearchAction = "GetCartonListByPage", AutoComplateSourceUrl = "GetCartonList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string CARTON_GROUP { get; set; }
         #endregion
 
@@ -190,7 +190,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// 货品承运方式
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.Configration.DTO.Query.TransportModeQueryDTO), AutoComplateAdvancedSearchAction = "GetTransportModeListByPage", AutoComplateSourceUrl = "GetTransportModeList", AutoComplateSndID = "TRANSPORT_MODE_GID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.Configration.DTO.Query.TransportModeQueryDTO), AutoComplateAdvancedSearchAction = "GetTransportModeListByPage", AutoComplateSourceUrl = "GetTransportModeList", AutoComplateSndID = "TRANSPORT_MODE_GID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string TRANSPORT_MODE_ID { get; set; }
 
 
@@ -1064,7 +1064,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string FIRST_CHOICE_VENDOR_ID 属性
         [DataMember]
-        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.VendorQueryDTO), AutoComplateAdvancedSearchAction = "GetVendorListByPage", AutoComplateSourceUrl = "GetVendorList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true, AutoComplateSndID = "FirstChoiceVendorGID")]
+        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.VendorQueryDTO), AutoComplateAdvancedSearchAction = "GetVendorListByPage", AutoComplateSourceUrl = "GetVendorList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true, AutoComplateSndID = "FirstChoiceVendorGID")]
         public string FIRST_CHOICE_VENDOR_ID { get; set; }
         #endregion
 
@@ -1074,7 +1074,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string FIRST_CHOICE_ALLOT_FROM_WH 属性
         [DataMember]
-        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.RoleManage.DTO.WHConfigQueryDTO), AutoComplateAdvancedSearchAction = "GetAllWHListByPage", AutoComplateSourceUrl = "GetAllWHList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.RoleManage.DTO.WHConfigQueryDTO), AutoComplateAdvancedSearchAction = "GetAllWHListByPage", AutoComplateSourceUrl = "GetAllWHList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string FIRST_CHOICE_ALLOT_FROM_WH { get; set; }
         #endregion
 
@@ -1084,7 +1084,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string FIRST_CHOICE_ALTER_SHIP_WH 属性
         [DataMember]
-        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.RoleManage.DTO.WHConfigQueryDTO), AutoComplateAdvancedSearchAction = "GetAllWHListByPage", AutoComplateSourceUrl = "GetAllWHList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.RoleManage.DTO.WHConfigQueryDTO), AutoComplateAdvancedSearchAction = "GetAllWHListByPage", AutoComplateSourceUrl = "GetAllWHList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string FIRST_CHOICE_ALTER_SHIP_WH { get; set; }
         #endregion
 
@@ -1094,7 +1094,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string FIRST_CHOICE_ALTER_SKU_ID 属性
         [DataMember]
-        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuQueryDTO), AutoComplateAdvancedSearchAction = "GetItemListByPage", AutoComplateSourceUrl = "GetSkuList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuQueryDTO), AutoComplateAdvancedSearchAction = "GetItemListByPage", AutoComplateSourceUrl = "GetSkuList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string FIRST_CHOICE_ALTER_SKU_ID { get; set; }
         #endregion
 
@@ -1104,7 +1104,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string SECOND_CHOICE_ALTER_SKU_ID 属性
         [DataMember]
-        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuQueryDTO), AutoComplateAdvancedSearchAction = "GetItemListByPage", AutoComplateSourceUrl = "GetSkuList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("销售", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SkuQueryDTO), AutoComplateAdvancedSearchAction = "GetItemListByPage", AutoComplateSourceUrl = "GetSkuList", AutoComplateSndID = "null", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string SECOND_CHOICE_ALTER_SKU_ID { get; set; }
         #endregion
 
@@ -1134,7 +1134,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// 上架规则
         /// </summary>
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PalletizedRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPalletizedRuleListByPage", AutoComplateSourceUrl = "GetPalletizedRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PalletizedRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPalletizedRuleListByPage", AutoComplateSourceUrl = "GetPalletizedRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PALLETIZED_RULE_ID { get; set; }
 
 
@@ -1143,7 +1143,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string SERIAL_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SerialRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetSerialRuleListByPage", AutoComplateSourceUrl = "GetSerialRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.SerialRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetSerialRuleListByPage", AutoComplateSourceUrl = "GetSerialRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string SERIAL_RULE_ID { get; set; }
         #endregion
 
@@ -1153,7 +1153,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string PUTAWAY_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PUTAWAY_RULE_ID { get; set; }
         #endregion
 
@@ -1163,7 +1163,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string REP_PUTAWAY_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string REP_PUTAWAY_RULE_ID { get; set; }
         #endregion
 
@@ -1173,7 +1173,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string MOVE_PUTAWAY_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PutawayRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPutawayRuleListByPage", AutoComplateSourceUrl = "GetPutawayRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string MOVE_PUTAWAY_RULE_ID { get; set; }
         #endregion
 
@@ -1183,7 +1183,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string VALIDATION_IN_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ValidationInRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetValidationInRuleListByPage", AutoComplateSourceUrl = "GetValidationInRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ValidationInRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetValidationInRuleListByPage", AutoComplateSourceUrl = "GetValidationInRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string VALIDATION_IN_RULE_ID { get; set; }
         #endregion
 
@@ -1205,7 +1205,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string IN_LOC 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string IN_LOC { get; set; }
         #endregion
 
@@ -1215,7 +1215,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string QC_IN_LOC 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string QC_IN_LOC { get; set; }
         #endregion
 
@@ -1225,7 +1225,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string ROTATION_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.RotationRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetRotationRuleListByPage", AutoComplateSourceUrl = "GetRotationRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.RotationRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetRotationRuleListByPage", AutoComplateSourceUrl = "GetRotationRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string ROTATION_RULE_ID { get; set; }
         #endregion
 
@@ -1235,7 +1235,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string PREALLOCATE_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PreallocateRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPreallocateRuleListByPage", AutoComplateSourceUrl = "GetPreallocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.PreallocateRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetPreallocateRuleListByPage", AutoComplateSourceUrl = "GetPreallocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PREALLOCATE_RULE_ID { get; set; }
         #endregion
 
@@ -1245,7 +1245,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string ALLOCATE_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.AllocateRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetAllocateRuleListByPage", AutoComplateSourceUrl = "GetAllocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.AllocateRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetAllocateRuleListByPage", AutoComplateSourceUrl = "GetAllocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string ALLOCATE_RULE_ID { get; set; }
         #endregion
 
@@ -1255,7 +1255,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string STOCKUP_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.StockupRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetStockupRuleListByPage", AutoComplateSourceUrl = "GetStockupRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.StockupRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetStockupRuleListByPage", AutoComplateSourceUrl = "GetStockupRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string STOCKUP_RULE_ID { get; set; }
         #endregion
 
@@ -1265,7 +1265,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string QC_OUT_LOC 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string QC_OUT_LOC { get; set; }
         #endregion
 
@@ -1275,7 +1275,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string QC_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.QcRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetQcRuleListByPage", AutoComplateSourceUrl = "GetQcRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.QcRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetQcRuleListByPage", AutoComplateSourceUrl = "GetQcRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string QC_RULE_ID { get; set; }
         #endregion
 
@@ -1305,7 +1305,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string INVCOUNT_DIFFER_RULE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.InvCountDiffRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetInvCountDiffRuleListByPage", AutoComplateSourceUrl = "GetInvCountDiffRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.InvCountDiffRuleQueryDTO), AutoComplateAdvancedSearchAction = "GetInvCountDiffRuleListByPage", AutoComplateSourceUrl = "GetInvCountDiffRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string INVCOUNT_DIFFER_RULE_ID { get; set; }
         #endregion
 
@@ -1315,7 +1315,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string RETURN_LOC 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string RETURN_LOC { get; set; }
         #endregion
 
@@ -1325,7 +1325,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string RETURN_ZONE 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ZoneQueryDTO), AutoComplateAdvancedSearchAction = "GetZoneListByPage", AutoComplateSourceUrl = "GetZoneList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ZoneQueryDTO), AutoComplateAdvancedSearchAction = "GetZoneListByPage", AutoComplateSourceUrl = "GetZoneList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string RETURN_ZONE { get; set; }
         #endregion
 
@@ -1335,7 +1335,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string PUTAWAY_LOC 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.LocationQueryDTO), AutoComplateAdvancedSearchAction = "GetLocationListByPage", AutoComplateSourceUrl = "GetLocationList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PUTAWAY_LOC { get; set; }
         #endregion
 
@@ -1345,7 +1345,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string ZONE_ID 属性
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ZoneQueryDTO), AutoComplateAdvancedSearchAction = "GetZoneListByPage", AutoComplateSourceUrl = "GetZoneList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchType = typeof(FENLARIA.WMS7.DTO.Query.ZoneQueryDTO), AutoComplateAdvancedSearchAction = "GetZoneListByPage", AutoComplateSourceUrl = "GetZoneList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string ZONE_ID { get; set; }
         #endregion
 
@@ -1827,7 +1827,7 @@ namespace FENLARIA.WMS7.DTO.BatchEdit
         /// </summary>
         #region string SKU_REMARK 属性
         [DataMember]
-        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.MultilineText)]
+        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.MultiLineText)]
         public string SKU_REMARK { get; set; }
         #endregion
 

@@ -142,13 +142,13 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 是否已复核
         /// </summary>
-        [DataMember, DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DataMember, DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_REVIEWED { get; set; }
 
         /// <summary>
         /// 是否发送EDI
         /// </summary>
-        [DataMember, DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DataMember, DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_EDI_SYNC_FLG { get; set; }
 
         /// <summary>

@@ -176,7 +176,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 是否计费
         /// </summary>
-        [DataMember, DTOEdit("基础信息", AddOnly = true, CType = DTOEditAttribute.ControlType.Checkbox), ConvertValue("Y:是,N:否")]
+        [DataMember, DTOEdit("基础信息", AddOnly = true, CType = DTOEditAttribute.ControlType.CheckBox), ConvertValue("Y:是,N:否")]
         public string IS_BILLING { get; set; }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DataMember]
         [Required]
         [DTOEditAttribute("基本信息",
-            CType = DTOEditAttribute.ControlType.Autocomplate
+            CType = DTOEditAttribute.ControlType.AutoComplate
                             , AutoComplateSourceUrl = "GetObjectModeList"
                             , AutoComplateIsMatch = true
                             , AutoComplateIsAdvancedSearch = true
@@ -202,7 +202,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 开票抬头
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("对账单信息", CType = DTOEditAttribute.ControlType.Autocomplate, AutoComplateSourceUrl = "GetBillingInfoByID"
+        [DTOEditAttribute("对账单信息", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateSourceUrl = "GetBillingInfoByID"
                             , AutoComplateIsMatch = true
                             , AutoComplateIsAdvancedSearch = true
                             , AutoComplateAdvancedSearchType = typeof(BillingInfoQueryDTO)

@@ -50,7 +50,7 @@ namespace FENLARIA.WMS7.DTO.Edit{
         /// 业务类型
         ///</summary>
         [DataMember]
-        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "BillingBusinessType")]
         [Required]
         public string BILLING_BUSINESS_TYPE_SC { get; set; }
@@ -65,7 +65,7 @@ namespace FENLARIA.WMS7.DTO.Edit{
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false)]
+        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertSysCode), "ContractType")]
         public string CONTRACT_TYPE_SC { get; set; }
 
@@ -155,7 +155,7 @@ namespace FENLARIA.WMS7.DTO.Edit{
         /// 付款方式
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "PayMethod")]
         public string PAYMENT_MODE { get; set; }
 

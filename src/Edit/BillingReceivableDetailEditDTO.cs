@@ -92,7 +92,7 @@ namespace FENLARIA.WMS7.DTO.Edit{
         /// 费用类型编号
         /// </summary>
         [Required]
-        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "ChargeType")]
         public String CHARGE_TYPE_SC { get; set; }
         /// <summary>
@@ -138,14 +138,14 @@ namespace FENLARIA.WMS7.DTO.Edit{
         /// 结算币种
         /// </summary>
         [Required]
-        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "CurrencyPSC")]
         public String CURRENCY_SC { get; set; }
         /// <summary>
         /// 税种
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("费用信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "TaxCategory")]
         public String TAX_CATEGORY { get; set; }
         /// <summary>

@@ -56,7 +56,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 计费类型，1:按体积，2:按时间，3:按重量
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertSysCode), "RentMode")]
         public string RENT_MODE { get; set; }
         /// <summary>
@@ -64,7 +64,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertSysCode), "ChargeType")]
         public string CHARGE_TYPE_SC { get; set; }
         /// <summary>

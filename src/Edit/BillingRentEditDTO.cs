@@ -63,7 +63,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.Autocomplate
+        [DTOEditAttribute("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate
             , AutoComplateSourceUrl = "GetObjectModeList", AutoComplateIsMatch = true
             , AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateAdvancedSearchAction = "GetObjectModeListByPage"
             )]

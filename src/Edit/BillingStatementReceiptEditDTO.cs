@@ -67,7 +67,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 支付方式
         /// </summary>
         [DataMember]
-        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("收款信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "PayMethod")]
         public string RECEIPT_METHOD { get; set; }
         /// <summary>

@@ -73,7 +73,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 单位
         /// </summary>
         [DataMember]
-        [DTOEdit("BOM明细", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("BOM明细", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         public string UOM_ID { get; set; }
         /// <summary>
         /// 型号

@@ -27,7 +27,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 货主编码 （必填选项，下来LOV选值，货主ID）
         /// </summary>
         [Required]
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true,AutoComplateSourceUrl= "GetOwnerModeList",AddOnly =true,SortID =1)]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true,AutoComplateSourceUrl= "GetOwnerModeList",AddOnly =true,SortID =1)]
         [DataMember]
         public string OWNER_ID { get; set; }
 
@@ -36,7 +36,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 成品货品 （必填选项，商品编码）
         /// </summary>
         [Required]
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "GetROSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuAdvancedRetrievalQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetROSKUList")]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetROSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuAdvancedRetrievalQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSourceUrl = "GetROSKUList")]
         [DataMember]
         public string SKU_ID { get; set; }
 

@@ -25,7 +25,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 货主编码 
         /// </summary>
-        [DTOEditAttribute("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "OWNER_NAME")]
+        [DTOEditAttribute("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "OWNER_NAME")]
         [DataMember]
         [Required]
         public string OWNER_ID { get; set; }
@@ -48,7 +48,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 商品编码
         /// </summary>
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "GetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "SKU_NAME", AutoComplateSourceUrl = "GetSkuModelList")]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "SKU_NAME", AutoComplateSourceUrl = "GetSkuModelList")]
         [DataMember]
         [Required]
         public string SKU_ID { get; set; }
@@ -63,7 +63,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 供应商编码
         /// </summary>
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "GetVendorList", AutoComplateAdvancedSearchType = typeof(VendorQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "VENDOR_NAME", AutoComplateSourceUrl = "GetVendorModelList")]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "GetVendorList", AutoComplateAdvancedSearchType = typeof(VendorQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "VENDOR_NAME", AutoComplateSourceUrl = "GetVendorModelList")]
         [DataMember]
         public string VENDORID { get; set; }
 
@@ -84,7 +84,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 重置料号
         /// </summary>
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "TargetGetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "TARGET_SKU_NAME", AutoComplateSourceUrl = "GetSkuModelList")]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "TargetGetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "TARGET_SKU_NAME", AutoComplateSourceUrl = "GetSkuModelList")]
         [DataMember]
         public string TARGET_SKU_ID { get; set; }
 
@@ -99,7 +99,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 重置供应商
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateAdvancedSearchAction = "TargetGetVendorList", AutoComplateAdvancedSearchType = typeof(VendorQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "TARGET_VENDOR_NAME", AutoComplateSourceUrl = "GetVendorModelList")]
+        [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateAdvancedSearchAction = "TargetGetVendorList", AutoComplateAdvancedSearchType = typeof(VendorQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "TARGET_VENDOR_NAME", AutoComplateSourceUrl = "GetVendorModelList")]
         public string TARGET_VENDORID { get; set; }
 
         /// <summary>

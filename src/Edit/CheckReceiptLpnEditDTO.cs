@@ -41,7 +41,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		public String LOT_ATTR04 { get; set; }
 
 		[DataMember]
-		[DTOEdit("验收信息",CType = DTOEditAttribute.ControlType.Dropdown)]
+		[DTOEdit("验收信息",CType = DTOEditAttribute.ControlType.DropDown)]
 		public String LOT_ATTR07 { get; set; }
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 规则描述
         /// </summary>		
         [DataMember]
-        [DTOEdit("规则明细",CType =DTOEditAttribute.ControlType.Textarea,IsNewLine =true)]
+        [DTOEdit("规则明细",CType =DTOEditAttribute.ControlType.TextArea,IsNewLine =true)]
         public string RULE_DESC
         {
             get;set;
@@ -76,7 +76,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否有效
         /// </summary>		
         [DataMember]
-        [DTOEdit("规则明细", CType = DTOEditAttribute.ControlType.Checkbox), ConvertValue("Y:是,N:否")]
+        [DTOEdit("规则明细", CType = DTOEditAttribute.ControlType.CheckBox), ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE
         {
             get;set;

@@ -82,7 +82,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否为主料
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_MAIN_CONPONENT { get; set; }
         /// <summary>

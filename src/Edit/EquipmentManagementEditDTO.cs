@@ -69,7 +69,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         public string EQUIPMENT_TYPE { get; set; }
 
        
-        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "DeviceModule")]
         [DataMember]
         public string MODULE { get; set; }
@@ -164,37 +164,37 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Only this location condition caps input at 500 characters; the other dropdowns in this
         /// section set no limit here.
         /// </summary>
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList, MaxLength = 500)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList, MaxLength = 500)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "AREA")]
         [DataMember]
         public string EXECUTION_AREA { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "ZONE")]
         [DataMember]
         public string EXECUTION_STORAGE_AREA { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "LocCategory")]
         [DataMember]
         public string POSITION_TYPE { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "LocUsage")]
         [DataMember]
         public string POSITION_PURPOSE { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertAttrCode), "SkuProperty")]
         [DataMember]
         public string POSITION_ATTRIBUTE { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "LpnType")]
         [DataMember]
         public string TRAY_TYPE { get; set; }
 
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "LOC_GROUP")]
         [DataMember]
         public string POSITION_GROUP { get; set; }
@@ -203,7 +203,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// No code list is attached, so the dropdown options must come from somewhere other than a
         /// ConvertValue list.
         /// </summary>
-        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("货位条件设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [DataMember]
         public string PASSAGE_ID { get; set; }
 

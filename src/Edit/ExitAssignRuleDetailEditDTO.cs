@@ -62,7 +62,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DataMember]
         [ConvertValue(typeof(IConvertBaseInfoCode), "OUTLOCLOCATION")]
         [Required]
-        [DTOEditAttribute("规则明细", CType = DTOEditAttribute.ControlType.DropdownList)]
+        [DTOEditAttribute("规则明细", CType = DTOEditAttribute.ControlType.DropDownList)]
         public string OUT_LOC { get; set; }
 
         [DataMember]

@@ -100,7 +100,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// any other string is not mapped by the shown pair.
         /// </summary>
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE
         {
@@ -112,7 +112,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
 
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_MIX_SKU
         {
@@ -124,7 +124,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
 
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_MIX_LOT_ATTRIBUTE
         {
@@ -136,7 +136,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
 
         [DataMember]
-        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("规则设置", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_TAILBOX_PALLET
         {

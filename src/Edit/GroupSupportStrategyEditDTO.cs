@@ -73,7 +73,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         private string iS_SYS_CREATED;
         [DataMember]
-        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.Checkbox, AddOnly = true)]
+        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.CheckBox, AddOnly = true)]
         [ConvertValue("Y:是,N:否")]
         public string IS_SYS_CREATED
         {
@@ -85,7 +85,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
 
         [DataMember]
-        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_SAME_PACKING
         {
@@ -97,7 +97,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
 
         [DataMember]
-        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("装箱策略", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_SAME_LPN_ID
         {

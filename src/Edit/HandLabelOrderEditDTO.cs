@@ -246,7 +246,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         [DataMember]
         [ConvertValue("Y:是,N:否")]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Checkbox, ReadOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.CheckBox, ReadOnly = true)]
         public string IS_EDI_SYNC
         {
             get => this.iS_EDI_SYNC;

@@ -168,7 +168,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Free-text remark shown in the custom fields group as a multi-line box.
         /// </summary>
         [DataMember]
-        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.Textarea)]
+        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.TextArea)]
         public string H_REMARK { get; set; }
         /// <summary>
         /// Update stamps are carried hidden so they come back on save.

@@ -56,28 +56,28 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 移仓方式
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertSysCode), "TransferMode")]
         public string TRANSFER_MODE_SC { get; set; }
         /// <summary>
         /// 移仓类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertSysCode), "TransferType")]
         public string TRANSFER_TYPE_SC { get; set; }
         /// <summary>
         /// 移仓原因
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertSysCode), "TransferReason")]
         public string TRANSFER_REASON_SC { get; set; }
         /// <summary>
         /// 订单来源
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true)]
         [ConvertValue(typeof(IConvertSysCode), "TransferFrom")]
         public string ORDER_FROM_SC { get; set; }
 

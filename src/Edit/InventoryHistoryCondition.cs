@@ -27,7 +27,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否删除当日数据
         /// </summary>
         [DataMember]
-        [DTOEdit("生成条件", CType = DTOEditAttribute.ControlType.radiobox, DefaultValue = "Y")]
+        [DTOEdit("生成条件", CType = DTOEditAttribute.ControlType.RadioBox, DefaultValue = "Y")]
         public string IS_DELEATE { get; set; }
     }
 
@@ -56,7 +56,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// bound member name. The radio box defaults to "Y".
         /// </summary>
         [DataMember]
-        [DTOEdit("生成条件", CType = DTOEditAttribute.ControlType.radiobox, DefaultValue = "Y")]
+        [DTOEdit("生成条件", CType = DTOEditAttribute.ControlType.RadioBox, DefaultValue = "Y")]
         public string IS_DELEATE { get; set; }
     }
 }

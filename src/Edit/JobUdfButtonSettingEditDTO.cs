@@ -19,7 +19,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [Required]
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue("ExecuteStep:正向按钮,ExecuteReverseStep:反向按钮")]
         public string ButtonType { get; set; }       
         /// <summary>

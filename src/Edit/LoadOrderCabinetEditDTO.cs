@@ -14,7 +14,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 装车单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.label)]
+        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.Label)]
         public string LOAD_ID { get; set; }
 
 
@@ -75,21 +75,21 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 风干室
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.Hidden)]
         public string LOAD_UDF5 { get; set; }
 
         /// <summary>
         /// 车厢风速
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.Hidden)]
         public string LOAD_UDF6 { get; set; }
         
         /// <summary>
         /// 柜位要求
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("录入摆柜信息", CType = DTOEditAttribute.ControlType.Hidden)]
         public string LOAD_UDF10 { get; set; }
 
         /// <summary>

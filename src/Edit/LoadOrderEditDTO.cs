@@ -37,7 +37,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 仓库代码
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID
         {
             get;
@@ -332,7 +332,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 装车状态
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string LOAD_STATUS_CODE
         {
             get;
@@ -392,7 +392,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 业务状态
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("状态图", CType = DTOEditAttribute.ControlType.statusbar,
+        [DTOEditAttribute("状态图", CType = DTOEditAttribute.ControlType.StatusBar,
             StatusBarConvertType = "LoadStatus", StatusBarConvertClass = typeof(IWMSStatusBarConvert))]
         public string LOAD_STATUS { get; set; }
 
@@ -483,7 +483,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 创建时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public DateTime? CREATED_DATE
         {
             // Audit fields are hidden on the form but still serialized, so they round-trip with
@@ -496,7 +496,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 创建人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string CREATED_BY
         {
             get;
@@ -507,7 +507,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 最后修改时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public DateTime? UPDATED_DATE
         {
             get;
@@ -518,7 +518,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 最后修改人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string UPDATED_BY
         {
             get;
@@ -537,10 +537,10 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Hidden provider fields carried along with the form so they survive a save.
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string ServiceProviderGid { get; set; }
         [DataMember]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string ServiceProviderID { get; set; }
         #endregion
     }

@@ -15,14 +15,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 装车单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("通知摆柜", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("通知摆柜", CType = DTOEditAttribute.ControlType.Hidden)]
         public string LOAD_ID { get; set; }
 
         /// <summary>
         /// 车牌号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("通知摆柜", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("通知摆柜", CType = DTOEditAttribute.ControlType.Hidden)]
         [Required]
         public string LOAD_UDF1 { get; set; }
 

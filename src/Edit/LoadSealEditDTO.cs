@@ -17,7 +17,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [System.Runtime.Serialization.DataMember]
         [DTOQueryAttribute(IsHidden = true)]
-        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID
         {
             // Hidden on both query and edit views, so the warehouse code is never typed by the

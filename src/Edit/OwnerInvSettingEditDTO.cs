@@ -37,7 +37,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [Required]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Dropdown, AddOnly = true, SortID = 1)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDown, AddOnly = true, SortID = 1)]
         [ConvertValue(typeof(IConvertSysCodePart), "BusinessType,Transfer,OwnerTransfer")]
         public String BUSINESS_TYPE_SC { get; set; }
         [DataMember]
@@ -55,7 +55,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Flag fields store Y or N, shown to the user as 是 or 否.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Checkbox, SortID = 3)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox, SortID = 3)]
         [ConvertValue("Y:是,N:否")]
         public String IS_ACTIVE { get; set; }
         /// <summary>
@@ -67,7 +67,7 @@ namespace FENLARIA.WMS7.DTO.Edit
             IsNewLine = true)]
         public String ORDER_TYPE_SC { get; set; }
         [DataMember]
-        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public String IS_OMS { get; set; }
         /// <summary>
@@ -79,15 +79,15 @@ namespace FENLARIA.WMS7.DTO.Edit
         [ConvertValue("Y:是,N:否")]
         public String IS_SO { get; set; }
         [DataMember]
-        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public String IS_EDI { get; set; }
         [DataMember]
-        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public String IS_MANUL { get; set; }
         [DataMember]
-        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("订单创建方式", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public String IS_IMPORT { get; set; }
         /// <summary>

@@ -19,7 +19,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// shown or edited.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string PERIOD_SETTING_ID { get; set; }
 
 
@@ -28,7 +28,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// posted.
         /// </summary>
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertSysCode), "InvCountExecMode")]
         public string EXEC_PERIOD { get; set; }
 
@@ -53,7 +53,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         public int? DAYS { get; set; }
 
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "MonthExecMode")]
         public string MONTH_EXEC_MODE { get; set; }
 
@@ -66,12 +66,12 @@ namespace FENLARIA.WMS7.DTO.Edit
         public int? MONTH_EXEC_TIMENUMBER { get; set; }
 
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "EveryMonthExecMode")]
         public string MONTH_EXEC_TIMEUNIT { get; set; }
 
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "Week")]
         public string MONTH_EXEC_DAYOFWEEK { get; set; }
 
@@ -88,7 +88,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// The quarter fields mirror the MONTH_* group one for one and use their own code lists.
         /// </summary>
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "QuarterExecMode")]
         public string QUARTER_EXEC_MODE { get; set; }
 
@@ -101,12 +101,12 @@ namespace FENLARIA.WMS7.DTO.Edit
         public int? QUARTER_EXEC_TIMENUMBER { get; set; }
 
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "EveryQuarterExecMode")]
         public string QUARTER_EXEC_TIMEUNIT { get; set; }
 
         [DataMember]
-        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("定时触发设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "Week")]
         public string QUARTER_EXEC_DAYOFWEEK { get; set; }
         #endregion

@@ -55,12 +55,12 @@ namespace FENLARIA.WMS7.DTO.Edit
         public string PERSONNEL_NAME { get; set; }
 
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertSysCode), "Position")]
         public string POSITION { get; set; }
 
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertSysCode), "Sex")]
         public string SEX { get; set; }
 
@@ -87,7 +87,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEdit("基础资料", AddOnly = true,
-        CType = DTOEditAttribute.ControlType.AUTOCOMPLETE,
+        CType = DTOEditAttribute.ControlType.AutoComplete,
             AutoComplateAdvancedSearchAction = "GetAllUsersListByPage",
             AutoComplateSourceUrl = "GetAllUsersList",
             AutoComplateAdvancedSearchType = typeof(UserListQueryDTO),
@@ -105,7 +105,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEdit("基础资料",
-            CType = DTOEditAttribute.ControlType.DROPDOWNLIST,
+            CType = DTOEditAttribute.ControlType.DropDownList,
 			DropDownListIsNeedEmpty = true,
             Alias ="班组"
             )]
@@ -120,19 +120,19 @@ namespace FENLARIA.WMS7.DTO.Edit
 		public string WORK_GROUP_NAME { get; set; }
 
 		[DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.TEXTBOX)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.TextBox)]
         public string TALLYMAN { get; set; }
 
         /// <summary>
         /// Checkbox stored as "Y" or "N", shown as 是/否.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_WORKING { get; set; }
 
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ALLOW_REPEAT_DISPATCH { get; set; }
 

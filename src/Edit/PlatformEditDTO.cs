@@ -33,7 +33,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// dropdowns use.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "AREA")]
         public string AREA_ID { get; set; }
 
@@ -42,7 +42,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// validation.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "PlatformType")]
         [Required]
         public string PLATFORM_TYPE_SC { get; set; }
@@ -51,7 +51,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Stored as "Y" or "N", shown as 是/否.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
         #endregion
@@ -98,7 +98,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         public string PLATFORM_UDF10 { get; set; }
 
         [DataMember]
-        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.TEXTBOX)]
+        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.TextBox)]
         public string PLATFORM_REMARK { get; set; }
 
         /// <summary>
@@ -106,22 +106,22 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// with the record but left out of imports.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public DateTime? CREATED_DATE { get; set; }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public string CREATED_BY { get; set; }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public DateTime? UPDATED_DATE { get; set; }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public string UPDATED_BY { get; set; }
         #endregion

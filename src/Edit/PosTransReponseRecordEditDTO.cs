@@ -129,7 +129,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// shown twice.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.HIDDEN)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public decimal? ActualPayAmount { get; set; }
         #endregion
         /// <summary>

@@ -208,7 +208,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 备注
         /// </summary>
         [DataMember]
-        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.Textarea)]
+        [DTOEdit("自定义字段", CType = DTOEditAttribute.ControlType.TextArea)]
         public string QC_REMARK { get; set; }
 
         /// <summary>

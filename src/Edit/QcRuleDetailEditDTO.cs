@@ -27,7 +27,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 规则描述
         /// </summary>
         [DataMember]
-        [DTOEdit("基础设置", IsNewLine = true, CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.Textarea)]
+        [DTOEdit("基础设置", IsNewLine = true, CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.TextArea)]
         public string RULE_DESC { get; set; }
         /// <summary>
         /// 单据类型

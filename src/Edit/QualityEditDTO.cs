@@ -48,7 +48,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Renaming SKU_NAME below breaks that fill silently, because the link is by string.
         /// Advanced search pages through SkuQueryDTO.
         /// </summary>
-        [DataMember, DTOEdit("货品信息", CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateSourceUrl = "GetROSKUList", AutoComplateAdvancedSearchAction = "GetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "SKU_NAME", AddOnly = true), Required]
+        [DataMember, DTOEdit("货品信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetROSKUList", AutoComplateAdvancedSearchAction = "GetSKUListByPage", AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsAdvancedSearch = true, AutoComplateIsMatch = true, AutoComplateSndID = "SKU_NAME", AddOnly = true), Required]
         public string SKU_ID { get; set; }
 
         /// <summary>

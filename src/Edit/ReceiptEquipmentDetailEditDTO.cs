@@ -19,14 +19,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 仓Id
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID { get; set; }
 
         /// <summary>
         /// 作业单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         [PrimaryKey]
         public string RECEIPT_ID { get; set; }
 
@@ -51,7 +51,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 设备状态
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQIPMENT_STATUS { get; set; }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_TYPE_GID
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_TYPE_GID{ get; set; }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// DEST_AREA_ID
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string DEST_AREA_ID { get; set; }
 
 
@@ -107,7 +107,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// TOTAL_PACKAGE
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public decimal? TOTAL_PACKAGE { get; set; }
 
 
@@ -115,7 +115,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// ACTUAL_ARRIVAL_DATE
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public DateTime? ACTUAL_ARRIVAL_DATE { get; set; }
 
 
@@ -123,7 +123,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF1
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF1 { get; set; }
 
 
@@ -131,7 +131,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF2
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF2 { get; set; }
 
 
@@ -139,7 +139,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF3
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF3 { get; set; }
 
 
@@ -147,7 +147,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF4
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF4 { get; set; }
 
 
@@ -155,7 +155,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF5
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF5 { get; set; }
 
 
@@ -163,7 +163,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF6
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF6 { get; set; }
 
 
@@ -171,7 +171,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF7
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF7 { get; set; }
 
 
@@ -179,7 +179,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF8
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF8 { get; set; }
 
 
@@ -187,7 +187,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF9
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF9 { get; set; }
 
 
@@ -195,7 +195,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_UDF10
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string EQUIPMENT_UDF10 { get; set; }
 
 
@@ -203,7 +203,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_REMARK
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.textArea)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.TextArea)]
         public string EQUIPMENT_REMARK { get; set; }
 
 
@@ -211,42 +211,42 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 自定义字段_创建人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string CREATED_BY { get; set; }
 
         /// <summary>
         /// 自定义字段_创建时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden, addOnly: true)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden, addOnly: true)]
         public DateTime? CREATED_DATE { get; set; }
 
         /// <summary>
         /// 自定义字段_修改人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden, addOnly: true)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden, addOnly: true)]
         public string UPDATED_BY { get; set; }
 
         /// <summary>
         /// 自定义字段_修改时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public DateTime? UPDATED_DATE { get; set; }
 
         /// <summary>
         /// 是否计费
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string IS_BILLING { get; set; }
 
         /// <summary>
         /// 是否已上传附件
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string IS_ATTACHMENT { get; set; }
     }
 }

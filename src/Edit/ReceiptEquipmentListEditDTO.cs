@@ -17,14 +17,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 仓Id
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID { get; set; }
 
         /// <summary>
         /// 作业单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("基本信息", controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute("基本信息", controlType: DTOEditAttribute.ControlType.Hidden)]
         [PrimaryKey]
         public string RECEIPT_ID { get; set; }
 
@@ -42,7 +42,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEditAttribute("基本信息", addOnly: true,
-            controlType: DTOEditAttribute.ControlType.dropDownList,
+            controlType: DTOEditAttribute.ControlType.DropDownList,
             dropDownListIsNeedEmpty: false)]
         [ConvertValue(typeof(IConvertSysCode),
             "ReceiptType")]
@@ -53,7 +53,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>    
         [DataMember]
         [DTOEditAttribute("基本信息", addOnly: true,
-            controlType: DTOEditAttribute.ControlType.dropDownList,
+            controlType: DTOEditAttribute.ControlType.DropDownList,
             dropDownListIsNeedEmpty: false)]
         [ConvertValue(typeof(IConvertSysCode),
             "ReceiptFrom")]
@@ -148,7 +148,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEditAttribute("状态图",
-            controlType: DTOEditAttribute.ControlType.statusBar,
+            controlType: DTOEditAttribute.ControlType.StatusBar,
             statusBarConvertClass: typeof(ICustStatusBarConvert),
             statusBarConvertType: "EquipmentStatus")]
         public string EQIPMENT_STATUS { get; set; }
@@ -237,7 +237,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// EQUIPMENT_REMARK
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("自定义字段", controlType: DTOEditAttribute.ControlType.textBox)]
+        [DTOEditAttribute("自定义字段", controlType: DTOEditAttribute.ControlType.TextBox)]
         public string EQUIPMENT_REMARK { get; set; }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 主机入库作业单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType: DTOEditAttribute.ControlType.Hidden)]
         public string RECEIPT_ID { get; set; }
 
 
@@ -33,7 +33,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DataMember]
         [ConvertValue(typeof(IConvertEnumName), "LocAppointmentType")]
         [DTOEditAttribute("基础信息",
-            controlType: DTOEditAttribute.ControlType.dropDownList)]
+            controlType: DTOEditAttribute.ControlType.DropDownList)]
         public string APPOINTMENT_TYPE { get; set; }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "LocAppoinmentStatus")]
-        [DTOEditAttribute("基础信息", controlType: DTOEditAttribute.ControlType.dropDownList,
+        [DTOEditAttribute("基础信息", controlType: DTOEditAttribute.ControlType.DropDownList,
             dropDownListIsNeedEmpty: false, readOnly: true)]
         public string APPOINTMENT_STATUS { get; set; }
 
@@ -52,7 +52,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DataMember]
         [ConvertValue(typeof(IConvertEnumName), "LocAppointmentMode")]
         [DTOEditAttribute("基础信息",
-            controlType: DTOEditAttribute.ControlType.dropDownList)]
+            controlType: DTOEditAttribute.ControlType.DropDownList)]
         public string APPOINTMENT_MODE { get; set; }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEditAttribute("基础信息",
-            controlType: DTOEditAttribute.ControlType.dropDownList)]
+            controlType: DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertEnumName), "LocCalculateMode")]
         public string LOC_CALCULATE_MODE { get; set; }
 
@@ -119,7 +119,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEditAttribute("基础信息",
-                controlType: DTOEditAttribute.ControlType.checkBox,
+                controlType: DTOEditAttribute.ControlType.CheckBox,
                 defaultValue: "Y")]
         [ConvertValue("Y:是,N:否")]
         public string IS_EMPTY_LOC { get; set; }

@@ -20,7 +20,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 来源单号
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(controlType:DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(controlType:DTOEditAttribute.ControlType.Hidden)]
         public string RECEIPT_ID { get; set; }
 
         /// <summary>

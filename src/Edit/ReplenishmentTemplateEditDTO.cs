@@ -178,7 +178,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否清除历史补货任务    
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_DELETE_HISTORY_TASK { get; set; }
         #endregion
         #region DisplayName: 是否默认订单补货
@@ -188,7 +188,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否默认订单补货    
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_ORDER_REP_DEFAULT { get; set; }
         #endregion
         #region DisplayName: 是否激活
@@ -198,7 +198,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否激活    
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_ACTIVE { get; set; }
         #endregion
         #region DisplayName: 是否推送补货任务
@@ -208,7 +208,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否推送补货任务    
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_PUSH_REPTASK { get; set; }
         #endregion
         #region DisplayName: 是否根据批次补货
@@ -218,7 +218,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否根据批次补货    
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_REPLENISHMTN_BYLOT { get; set; }
 
 
@@ -236,7 +236,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否考虑临近失效
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_CONSIDER_SLUGGISH { get; set; }
         
 
@@ -244,7 +244,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 强制补货
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_FORCE_REP { get; set; }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// value depends on how the checkbox control maps checked and unchecked. It is not a bool.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         public string IS_GENERATE_DEVICE_TASK { get; set; }
 
 

@@ -37,7 +37,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Hidden rather than omitted, so the warehouse key still posts back with the form while
         /// the user cannot edit it.
         /// </summary>
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [DataMember]
         public string WH_ID { get; set; }
 
@@ -56,7 +56,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// AutoComplateIsMatch the value is expected to match an entry.
         /// </summary>
         [Required]
-        [DTOEdit("基本信息", AddOnly = true, CType = DTOEditAttribute.ControlType.autocomplete, AutoComplateSourceUrl = "GetCustomerByID", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetCustomerListByPage", AutoComplateAdvancedSearchType = typeof(CustomerQueryDTO), AutoComplateIsMatch = true)]
+        [DTOEdit("基本信息", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetCustomerByID", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetCustomerListByPage", AutoComplateAdvancedSearchType = typeof(CustomerQueryDTO), AutoComplateIsMatch = true)]
         [DataMember]
         public string CUSTOMER_ID { get; set; }
 
@@ -108,7 +108,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// CartonQueryDTO.
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.autocomplete, AutoComplateSourceUrl = "GetCartonListExt", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetCartonListByPageExt", AutoComplateAdvancedSearchType = typeof(CartonQueryDTO), AutoComplateIsMatch = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetCartonListExt", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetCartonListByPageExt", AutoComplateAdvancedSearchType = typeof(CartonQueryDTO), AutoComplateIsMatch = true)]
         public string CONTAINER_FLAG { get; set; }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "ContainersType")]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Select)]
         public string SHIPPING_CONTAINER_TYPE { get; set; }
 
         [DataMember]
@@ -142,24 +142,24 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "ContainerCreationMode")]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.select, ReadOnly = true, DropDownListDefaultValue = "30", DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Select, ReadOnly = true, DropDownListDefaultValue = "30", DropDownListIsNeedEmpty = true)]
         public string CONTAINER_CREATION_MODE { get; set; }
 
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "ContainerBindingType")]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.select, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Select, DropDownListIsNeedEmpty = true)]
         public string CONTAINER_BINDING_TYPE { get; set; }
 
         /// <summary>
         /// Converge location comes from its own location lookup, searched through LocationQueryDTO.
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.autocomplete, AutoComplateSourceUrl = "GetConvergeLocationList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetConvergeLocationListByPage", AutoComplateAdvancedSearchType = typeof(LocationQueryDTO), AutoComplateIsMatch = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetConvergeLocationList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetConvergeLocationListByPage", AutoComplateAdvancedSearchType = typeof(LocationQueryDTO), AutoComplateIsMatch = true)]
         public string LOC_CONVERGE { get; set; }
 
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "ConvergedStatus")]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.select, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Select, DropDownListIsNeedEmpty = true)]
         public string LOC_CONVERGE_STATUS { get; set; }
 
         [DataMember]
@@ -173,7 +173,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// Sorting port lookup, searched through GridPortQueryDTO.
         /// </summary>
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.autocomplete, AutoComplateSourceUrl = "GetGridPortList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetGridPortListByPage", AutoComplateAdvancedSearchType = typeof(GridPortQueryDTO), AutoComplateIsMatch = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetGridPortList", AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetGridPortListByPage", AutoComplateAdvancedSearchType = typeof(GridPortQueryDTO), AutoComplateIsMatch = true)]
         [DataMember]
         public string SORTING_PORT { get; set; }
 
@@ -188,7 +188,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         [ConvertValue(typeof(IConvertSysCode), "PickMode")]
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.select, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.Select, DropDownListIsNeedEmpty = true)]
         public string PICK_MODE { get; set; }
 
         [DataMember]
@@ -204,7 +204,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// labels, so stored values must be exactly Y or N.
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", ReadOnly = true, CType = DTOEditAttribute.ControlType.radiobox)]
+        [DTOEdit("基本信息", ReadOnly = true, CType = DTOEditAttribute.ControlType.RadioBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ORDER_LOAD { get; set; }
 
@@ -311,7 +311,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// Detail lines travel with the form in a hidden field so they post back with the header.
         /// </summary>
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         [DataMember]
         public List<ShippingContainerDetailEditDTO> Details { get; set; }
 
@@ -328,7 +328,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Same Y/N read-only radio as IS_ORDER_LOAD.
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", ReadOnly = true, CType = DTOEditAttribute.ControlType.radiobox)]
+        [DTOEdit("基本信息", ReadOnly = true, CType = DTOEditAttribute.ControlType.RadioBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_EDI_SYNC_FLAG { get; set; }
 
@@ -342,15 +342,15 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// Task, order and wave keys are hidden so they survive a round trip without being shown.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string TASK_ID { get; set; }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string SHIPPING_ORDER_ID { get; set; }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string WAVE_ID { get; set; }
 
         #endregion

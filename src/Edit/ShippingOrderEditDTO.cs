@@ -325,7 +325,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [DTOEditAttribute("基本信息",
-            CType = DTOEditAttribute.ControlType.CheckboxList)]
+            CType = DTOEditAttribute.ControlType.CheckBoxList)]
         [ConvertValueAttribute(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertSysCode), "DiseaseType")]
         public string DISEASE_TYPE_SC { get; set; }
 
@@ -579,7 +579,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 服务类型
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.CheckboxList, IsNewLine = true, Width = 450)]
+        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.CheckBoxList, IsNewLine = true, Width = 450)]
         [ConvertValueAttribute(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertServiceType), "")]
         public string SERVICE_TYPE { get; set; }
 

@@ -117,7 +117,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		///订单类型
 		///</summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListIsNeedEmpty = false, AddOnly = true, SortID = 3)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false, AddOnly = true, SortID = 3)]
         [ConvertValue(typeof(IConvertSysCode), "ShippingOrderType")]
 		public String ORDER_TYPE_SC { get; set; }
 
@@ -125,7 +125,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		///订单来源
 		///</summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropdownList, DropDownListDefaultValue = "FromManual", DropDownListIsNeedEmpty = false, AddOnly = true, SortID = 4)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListDefaultValue = "FromManual", DropDownListIsNeedEmpty = false, AddOnly = true, SortID = 4)]
         [ConvertValue(typeof(IConvertSysCode), "OrderFrom")]
 		public String ORDER_FROM_SC { get; set; }
 
@@ -353,7 +353,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		///订单特性
 		///</summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropdownList, AddOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, AddOnly = true)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "OrderFeature")]
 		public String ORDER_FEATURE { get; set; }
 
@@ -368,7 +368,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 		///仓库编号
 		///</summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropdownList, AddOnly = true)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList, AddOnly = true)]
         [ConvertValue(typeof(IConvertWHinfo), "")]
 		public String DEST_WH_ID { get; set; }
 

@@ -185,7 +185,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// before it can be picked.
         /// </summary>
         [DataMember()]
-        [Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute("装箱信息", CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.Combobox)]
+        [Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute("装箱信息", CType = Quantum.FrameWorkCore.WebUI.AttributeTool.DTOEditAttribute.ControlType.ComboBox)]
         [Quantum.FrameWorkCore.WebUI.AttributeTool.ConvertValueAttribute(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertBaseInfoCode), "CARTON")]
         public String CARTON_TYPE { get; set; }
 

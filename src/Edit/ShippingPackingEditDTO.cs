@@ -23,7 +23,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 仓库编码
         /// </summary>
 		[DataMember]
-		[DTOEditAttribute(CType = DTOEditAttribute.ControlType.HIDDEN)]
+		[DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID { get; set; }
         /// <summary>
         /// 装箱单编码
@@ -36,7 +36,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 装箱类型
         /// </summary>
 		[DataMember]
-		[DTOEditAttribute(CType = DTOEditAttribute.ControlType.HIDDEN)]
+		[DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         public string PACKING_TYPE_SC { get; set; }
         /// <summary>
         /// 运单号
@@ -228,7 +228,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 备注
         /// </summary>
 		[DataMember]
-		[DTOEditAttribute("自定义字段", CType = DTOEditAttribute.ControlType.TEXTAREA)]
+		[DTOEditAttribute("自定义字段", CType = DTOEditAttribute.ControlType.TextArea)]
         public string PACKING_REMARK { get; set; }
         /// <summary>
         /// 装箱单详情

@@ -25,7 +25,7 @@ namespace FENLARIA.WMS7.DTO.Edit
 
         [DataMember]
         [Required]
-        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateSourceUrl = "GetOwnerModeList"
+        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetOwnerModeList"
             , AutoComplateSndID = nameof(OWNER_NAME), AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage"
             , AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO), AutoComplateIsMatch = true)]
         [PrimaryKey]
@@ -33,7 +33,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Hidden)]
         [DataMember]
         public string OWNER_NAME { get; set; }
-        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.Autocomplete, AutoComplateSourceUrl = "GetROSKUList", AutoComplateSndID = nameof(SKU_NAME)
+        [DTOEdit("基础资料", AddOnly = true, CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetROSKUList", AutoComplateSndID = nameof(SKU_NAME)
             , AutoComplateIsAdvancedSearch = true, AutoComplateAdvancedSearchAction = "GetSKUListByPage"
             , AutoComplateAdvancedSearchType = typeof(SkuQueryDTO), AutoComplateIsMatch = true)]
         [DataMember]

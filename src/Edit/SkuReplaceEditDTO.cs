@@ -19,7 +19,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 仓库ID
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID { get; set; }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 是否启用
         /// </summary>
-        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.checkbox)]
+        [DTOEditAttribute("基本信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValueAttribute("Y:是,N:否")]
         [DataMember]
         public string IS_ACTIVE { get; set; }
@@ -394,14 +394,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 备注
         /// </summary>
         [DataMember]
-        [DTOEditAttribute("自定义设置", CType = DTOEditAttribute.ControlType.textarea)]
+        [DTOEditAttribute("自定义设置", CType = DTOEditAttribute.ControlType.TextArea)]
         public string REMARK { get; set; }
 
         /// <summary>
         /// 创建人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public string CREATED_BY { get; set; }
 
@@ -409,7 +409,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 创建时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public DateTime? CREATED_DATE { get; set; }
 
@@ -417,7 +417,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 更新人
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public string UPDATED_BY { get; set; }
 
@@ -425,7 +425,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 更新时间
         /// </summary>
         [DataMember]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         [NotImport]
         public DateTime? UPDATED_DATE { get; set; }
 

@@ -45,7 +45,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 行号
         /// </summary>
         [PrimaryKey]
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         public decimal LINE_ID { get; set; }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 源库位类型
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select)]
         [Required]
         [ConvertValueAttribute(typeof(IConvertSysCodePart), "LocUsage,StorageLoc,CaseLoc,CasePieceLoc,PieceLoc")]
         public string FROM_LOC_USAGE { get; set; }
@@ -79,14 +79,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 目标库位类型
         /// </summary>
         [Required]
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select)]
         [ConvertValueAttribute(typeof(IConvertSysCodePart), "LocUsage,CaseLoc,PieceLoc,CasePieceLoc,DPieceLoc")]
         public string TO_LOC_USAGE { get; set; }
 
         /// <summary>
         /// 补货动态货位类型
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select, DropDownListIsNeedEmpty = true)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select, DropDownListIsNeedEmpty = true)]
         [DataMember]
         [ConvertValueAttribute(typeof(IConvertSysCode), "ToLocType")]
         public string TO_LOC_TYPE { get; set; }
@@ -114,13 +114,13 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 库位分组
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select)]
         public string LOC_GROUP { get; set; }
 
         /// <summary>
         /// 补货效力级别
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select)]
         [ConvertValueAttribute(typeof(IConvertEnumCode), "SkuReplenishmenLevel")]
         public string REPLENISHMEN_LEVEL { get; set; }
 
@@ -154,7 +154,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 最大补货包装位
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.select)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.Select)]
         [ConvertValueAttribute(typeof(IConvertSysCodePart), "PackageLevel,1,3,4")]
         public string TOP_BOTTON_BOUND_UOM_ID { get; set; }
 
@@ -162,14 +162,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// <summary>
         /// 是否启用
         /// </summary>
-        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.checkbox)]
+        [DTOEditAttribute("补货设置", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValueAttribute("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
 
         /// <summary>
         /// 包装
         /// </summary>
-        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEditAttribute(CType = DTOEditAttribute.ControlType.Hidden)]
         public string PACK_ID { get; set; }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// without being shown, and dropping the attribute would lose the value on save.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string WH_ID
         {
             get;
@@ -64,7 +64,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// resolves a typed ID. Renaming either action, or the query type, breaks the lookup.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.autocomplete,
+        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.AutoComplete,
                                       AutoComplateAdvancedSearchAction = "GetCustomerListByPage",
                                       AutoComplateAdvancedSearchType = typeof(CustomerQueryDTO),
                                       AutoComplateIsAdvancedSearch = true,
@@ -169,7 +169,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// under the "Priority" code set, so the stored value must be a code from that set.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.select)]
+        [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.Select)]
         [ConvertValue(typeof(IConvertSysCode), "Priority")]
         public string PRIORITY
         {
@@ -301,7 +301,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// keeps the stored creator and timestamps.
         /// </summary>
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string CREATED_BY
         {
             get;
@@ -309,7 +309,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public DateTime? CREATED_DATE
         {
             get;
@@ -317,7 +317,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public string UPDATED_BY
         {
             get;
@@ -325,7 +325,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         }
 
         [DataMember]
-        [DTOEdit("", CType = DTOEditAttribute.ControlType.hidden)]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
         public DateTime? UPDATED_DATE
         {
             get;
@@ -540,7 +540,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// The remark is the only header field that uses a multi-line textarea control.
         /// </summary>
         [DataMember]
-        [DTOEdit("自定义字段",CType = DTOEditAttribute.ControlType.textarea)]
+        [DTOEdit("自定义字段",CType = DTOEditAttribute.ControlType.TextArea)]
         public string WORK_ORDER_REMARK
         {
             get;

@@ -63,7 +63,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// turned into text through the UomGroup system code list.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Combobox, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "QTY")]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.ComboBox, DropDownListIsNeedEmpty = false, DropDownListDefaultValue = "QTY")]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "UomGroup")]
         public string UOM_GROUP { get; set; }
         /// <summary>
@@ -78,11 +78,11 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// mapping.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Checkbox)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue("Y:是,N:否")]
         public string IS_SYS_CREATED { get; set; }
         /// <summary>

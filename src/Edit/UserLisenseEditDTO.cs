@@ -56,14 +56,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 任务获取顺序
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Combobox, DropDownListIsNeedEmpty = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.ComboBox, DropDownListIsNeedEmpty = false)]
         [ConvertValue("10:按顺序,20:按优先级")]
         public string TASK_GAIN_SEQ_TYPE { get; set; }
         /// <summary>
         /// 任务装载模式
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Combobox)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.ComboBox)]
         [ConvertValue(typeof(FENLARIA.Contract.ConvertValue.WMS7.IConvertSysCode), "TaskLoadMode")]
         public string TASK_LOAD_MODE { get; set; }
 
@@ -71,7 +71,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否启用
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Checkbox, DefaultValue = "Y")]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.CheckBox, DefaultValue = "Y")]
         [ConvertValue("Y:是,N:否")]
         public string IS_ACTIVE { get; set; }
 

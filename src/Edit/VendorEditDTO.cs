@@ -112,7 +112,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// nullable, so it can still arrive as null when the form is bypassed.
         /// </summary>
         [DataMember]
-        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.Textbox, IsDigits = true, Decimals = "0", DefaultValue = "0", MaxValue = "100", MinValue = "0", IsNegativeNumber = false)]
+        [DTOEdit("基础资料", CType = DTOEditAttribute.ControlType.TextBox, IsDigits = true, Decimals = "0", DefaultValue = "0", MaxValue = "100", MinValue = "0", IsNegativeNumber = false)]
         public decimal? EXAMINE_RATE { get; set; }
 
 

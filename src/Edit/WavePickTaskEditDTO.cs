@@ -210,7 +210,7 @@ namespace FENLARIA.WMS7.DTO.Edit
             /// 拣货任务类型
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string PICK_TASK_TYPE { get; set; }
 
             /// <summary>
@@ -223,61 +223,61 @@ namespace FENLARIA.WMS7.DTO.Edit
             /// EDI发送标识
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string EDI_SYNC_FLG { get; set; }
             /// <summary>
             /// 容器体积
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public decimal? CONTAINER_VOLUME { get; set; }
             /// <summary>
             /// 任务明细行数
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public decimal? TASK_LINE_COUNT { get; set; }
             /// <summary>
             /// 任务分配规则
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string TASK_ASSIGN_RULE_ID { get; set; }
             /// <summary>
             /// 任务分配规则明细
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public decimal? TASK_ASSIGN_RULE_LINE_ID { get; set; }
             /// <summary>
             /// 任务生成规则
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string GENERATE_TASK_RULE_ID { get; set; }
             /// <summary>
             /// 任务生成规则明细
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public decimal? GENERATE_TASK_RULE_LINE_ID { get; set; }
             /// <summary>
             /// 任务操作方式
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string TASK_OPERATION_MODE { get; set; }
             /// <summary>
             /// 单据类型
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string BILL_TYPE { get; set; }
             /// <summary>
             /// 分配方式
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string ASSIGN_TYPE { get; set; }
             
             /// <summary>
@@ -285,13 +285,13 @@ namespace FENLARIA.WMS7.DTO.Edit
             /// hidden fields.
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public string CONTAINER_TYPE { get; set; }
             /// <summary>
             /// 总箱数
             /// </summary>
             [DataMember]
-            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.hidden)]
+            [DTOEditAttribute("", CType = DTOEditAttribute.ControlType.Hidden)]
             public decimal? TOTAL_CASE_QTY { get; set; }
             #endregion
     }

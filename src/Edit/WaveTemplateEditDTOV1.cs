@@ -90,7 +90,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 波次类型
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "WaveType")]
         public string WAVE_TYPE { get; set; }
 
@@ -112,7 +112,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否生效
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.RADIOBOX)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.RadioBox)]
         public string IS_ACTIVE { get; set; }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 波次操作模式
         /// </summary>
         [DataMember]
-        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("基本信息", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "WaveOperationMode")]
         public string WAVE_OPERATION_MODE { get; set; }
 
@@ -134,7 +134,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 分配规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListDefaultValue = "ALLOCATED", DropDownListIsNeedEmpty = false)]
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListDefaultValue = "ALLOCATED", DropDownListIsNeedEmpty = false)]
         [ConvertValue("STOCKUP:备货,ALLOCATED:分配")]
         public string DISTRIBUTION_MODE { get; set; }
 
@@ -142,7 +142,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 波次分配生成时间
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "WaveGenerateTime")]
         public string WAVE_GENERATE_TIME { get; set; }
 
@@ -150,7 +150,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 波次分配方式
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "AllocatedLevel")]
         public string ALLOCATED_LEVEL { get; set; }
 
@@ -158,7 +158,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 轮显规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetRotationRuleListByPage", AutoComplateAdvancedSearchType = typeof(DTO.Query.RotationRuleQueryDTO),
             AutoComplateSourceUrl = "GetRotationRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string ROTATION_RULE { get; set; }
@@ -167,7 +167,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 预分配规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetPreallocateRuleListByPage", AutoComplateAdvancedSearchType = typeof(DTO.Query.PreallocateRuleQueryDTO),
             AutoComplateSourceUrl = "GetPreallocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string PRE_ALLOCATE_RULE_ID { get; set; }
@@ -176,7 +176,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 分配规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetAllocateRuleListByPage", AutoComplateAdvancedSearchType = typeof(DTO.Query.AllocateRuleQueryDTO),
             AutoComplateSourceUrl = "GetAllocateRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string ALLOCATED_RULE_ID { get; set; }
@@ -185,7 +185,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 备货规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetStockupRuleListByPage", AutoComplateAdvancedSearchType = typeof(StockupRuleQueryDTO),
             AutoComplateSourceUrl = "GetStockupRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string STOCKUP_RULE_ID { get; set; }
@@ -194,7 +194,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 分拨规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetDistributeRuleListByPage", AutoComplateAdvancedSearchType = typeof(DTO.Query.DistributeRuleQueryDTO),
             AutoComplateSourceUrl = "GetDistributeRuleByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string DISTRIBUTE_RULE_ID { get; set; }
@@ -210,14 +210,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否需要自动对货
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.RADIOBOX)]
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.RadioBox)]
         public string IS_AUTO_STOCKUP { get; set; }
 
         /// <summary>
         /// 备货执行模式
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST)]
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.DropDownList)]
         [ConvertValue(typeof(IConvertSysCode), "AutoExecute")]
         public string AUTO_EXECUTE { get; set; }
 
@@ -225,7 +225,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 生成任务规则
         /// </summary>
         [DataMember]
-        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("分配规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "SearchGenerateTaskRule", AutoComplateAdvancedSearchType = typeof(GenerateTaskRuleQueryDTO),
             AutoComplateSourceUrl = "GetGenerateTaskRule", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string GENERATE_TASK_RULE_ID { get; set; }
@@ -234,7 +234,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 补货分配方式
         /// </summary>
         [DataMember]
-        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "ReplenishmentAllocateMode")]
         public string REPLENISHMENT_ALLOCATE_MODE { get; set; }
 
@@ -242,14 +242,14 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 是否需要补货
         /// </summary>
         [DataMember]
-        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.RADIOBOX)]
+        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.RadioBox)]
         public string IS_REPLENISHMENT { get; set; }
 
         /// <summary>
         /// 补货模板
         /// </summary>
         [DataMember]
-        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetRepTemplateModeListByPage", AutoComplateAdvancedSearchType = typeof(ReplenishmentTemplateQueryDTO),
             AutoComplateSourceUrl = "GetRepTemplateModeList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string REPLENISHMENT_TEMPLATE_ID { get; set; }
@@ -258,7 +258,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 补货时机
         /// </summary>
         [DataMember]
-        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("补货规则设置", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "StockupTimingType")]
         public string STOCKUP_TIMING { get; set; }
 
@@ -294,7 +294,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 货主详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetOwnerModeListByPage", AutoComplateAdvancedSearchType = typeof(OwnerQueryDTO),
             AutoComplateSourceUrl = "GetOwnerModeList", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string OWNER_INCLUDES { get; set; }
@@ -303,7 +303,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 路顺详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetRoadOrderListByPage", AutoComplateAdvancedSearchType = typeof(RoadOrderQueryDTO),
             AutoComplateSourceUrl = "GetRoadOrderListByIdOrName", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string LU_SHUN { get; set; }
@@ -312,7 +312,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 订单类型详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "ShippingOrderType")]
         public string ORDER_TYPE_INCLUDES { get; set; }
 
@@ -320,7 +320,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 订单类型不含清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "ShippingOrderType")]
         public string ORDER_TYPE_EXCLUDES { get; set; }
 
@@ -328,7 +328,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 订单状态详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "OrderStatus")]
         public string ORDER_STATUS_INCLUDES { get; set; }
 
@@ -336,7 +336,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 订单状态不含清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "OrderStatus")]
         public string ORDER_STATUS_EXCLUDES { get; set; }
 
@@ -344,7 +344,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 运输方式详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "TRANSPORT_MODE")]
         public string TRANSPORT_MODE_INCLUDES { get; set; }
 
@@ -352,7 +352,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 运输方式不含清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "TRANSPORT_MODE")]
         public string TRANSPORT_MODE_EXCLUDES { get; set; }
 
@@ -388,7 +388,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 商品分类详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "SKU_CLASS")]
         public string SKU_CLASS_INCLUDES { get; set; }
 
@@ -396,7 +396,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 商品分类不含清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertBaseInfoCode), "SKU_CLASS")]
         public string SKU_CLASS_EXCLUDES { get; set; }
 
@@ -418,7 +418,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 订单级别详细清单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "Priority")]
         public string PRIORITY { get; set; }
 
@@ -489,7 +489,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 支付类型
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "PaymentTerms")]
         public string PAYMENT_TERM_SC { get; set; }
 
@@ -497,7 +497,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 约束
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AUTOCOMPLATETEXTBOX,
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.AutoComplateTextBox,
             AutoComplateAdvancedSearchAction = "GetConstraintListByPage", AutoComplateAdvancedSearchType = typeof(ConstraintQueryDTO),
             AutoComplateSourceUrl = "GetConstraintByID", AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string CONSTRAINT_ID { get; set; }
@@ -506,7 +506,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 包装材料
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IPrivateSysCodeConvert), "PackageLabel")]
         public string PACKAGE_LABEL { get; set; }
 
@@ -514,7 +514,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 包含子母单
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "ChildOrderSearch")]
         public string CHILD_ORDER_SEARCH { get; set; }
 
@@ -522,7 +522,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 明细约束匹配方式
         /// </summary>
         [DataMember]
-        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("波次查询条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "DetailConstraintMatch")]
         public string DETAIL_CONSTRAINT_MATCH_SC { get; set; }
 
@@ -629,7 +629,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 生成方式
         /// </summary>
         [DataMember]
-        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.CHECKBOX)]
+        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.CheckBox)]
         [ConvertValue(typeof(IConvertSysCode), "WaveGenMode")]
         public string WAVE_GEN_MODE { get; set; }
 
@@ -638,7 +638,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// </summary>
         [DataMember]
         [ConvertValue(typeof(IConvertSysCode), "WaveOrderMaxType")]
-        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListDefaultValue = "10")]
+        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListDefaultValue = "10")]
         public string WAVE_ORDER_MAX_TYPE { get; set; }
 
         /// <summary>
@@ -659,7 +659,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 分波次规则
         /// </summary>
         [DataMember]
-        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "WaveFunction")]
         public string WAVE_FUNCTION { get; set; }
 
@@ -681,7 +681,7 @@ namespace FENLARIA.WMS7.DTO.Edit
         /// 整单是否分配
         /// </summary>
         [DataMember]
-        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DROPDOWNLIST, DropDownListIsNeedEmpty = true)]
+        [DTOEdit("波次生成条件", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = true)]
         [ConvertValue(typeof(IConvertSysCode), "WholeOrderAllocate")]
         public string WHOLE_ORDER_ALLOCATE { get; set; }
 
