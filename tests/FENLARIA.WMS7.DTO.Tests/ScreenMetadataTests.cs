@@ -30,6 +30,23 @@ namespace FENLARIA.WMS7.DTO.Tests
             Assert.True(edit.AddOnly);
         }
 
+        [Fact]
+        public void MachiningConditionValueSearchesTheSkuList()
+        {
+            DTOEditAttribute edit = typeof(MachiningConditionEditDTO).GetProperty("MAINTENANCE_VALUE").GetCustomAttribute<DTOEditAttribute>();
+
+            Assert.Equal(typeof(SkuAdvancedRetrievalQueryDTO), edit.AutoComplateAdvancedSearchType);
+            Assert.Equal("GetROSKUListByPage", edit.AutoComplateAdvancedSearchAction);
+        }
+
+        [Fact]
+        public void RuleDescriptionIsTheFrameworksTextArea()
+        {
+            DTOEditAttribute edit = typeof(DataDefaultRuleDetailEditDTO).GetProperty("RULE_DESC").GetCustomAttribute<DTOEditAttribute>();
+
+            Assert.Equal(DTOEditAttribute.ControlType.TextArea, edit.CType);
+        }
+
         [Theory]
         [InlineData(typeof(ReceiptEditDTO), "VENDOR_ADDRESS_BAR")]
         [InlineData(typeof(ShippingOrderEditDTO), "CUSTOMER_ADDRESS_BAR")]
@@ -76,6 +93,7 @@ namespace FENLARIA.WMS7.DTO.Tests
         [InlineData(typeof(ReceiptEditDTO), "RECEIPT_TYPE_SC", typeof(IConvertSysCode), "ReceiptType")]
         [InlineData(typeof(BillingReceivableDTO), "ContractType", null, "Owner:30,Customer:20,Vendor:10,Carrier:40")]
         [InlineData(typeof(LotAttributeCodeQueryDTO), "PARENT_CODE_ID", typeof(IConvertAttrCode), null)]
+        [InlineData(typeof(RelayRuleSetQueryDTO), "CREATED_BY", typeof(IConvertUserId), "")]
         public void ConvertValueNamesConverterAndCodeList(Type dto, string property, Type converter, string codes)
         {
             ConvertValueAttribute convert = dto.GetProperty(property).GetCustomAttribute<ConvertValueAttribute>();

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Text.Json;
 using FENLARIA.Configration.DTO.Other;
+using FENLARIA.WMS7.DTO.BatchEdit;
 using FENLARIA.WMS7.DTO.Edit;
 using FENLARIA.WMS7.DTO.Query;
 using Xunit;
@@ -11,7 +12,7 @@ using Xunit;
 namespace FENLARIA.WMS7.DTO.Tests
 {
     /// <summary>
-    /// Carrying data through DataContractSerializer and System.Text.Json.
+    /// Carrying data through DataContractSerializer, System.Text.Json and Json.NET.
     /// </summary>
     public class SerialisationTests
     {
@@ -101,6 +102,22 @@ namespace FENLARIA.WMS7.DTO.Tests
             AttachmentModuleInfo back = JsonSerializer.Deserialize<AttachmentModuleInfo>("{\"relatedId\":\"R9\",\"DomainName\":\"d2\"}");
             Assert.Equal("R9", back.RelatedId);
             Assert.Equal("d2", back.DomainName);
+        }
+
+        [Theory]
+        [InlineData(typeof(InvTransEditDTO), "EXTERNAL_ORDER_ID", "PO-1")]
+        [InlineData(typeof(SkuMaterialImportDto), "REMARK", "易碎")]
+        [InlineData(typeof(VasOrderQueryDTO), "STOCKUP_STATUS_SC", "可备货")]
+        [InlineData(typeof(VasOrderDetailQueryDTO), "STOCKUP_STATUS_SC", "可备货")]
+        [InlineData(typeof(ReceiptEditDTO), "APPOINTMENT_TIME", null)]
+        [InlineData(typeof(BatchReceiptEditDTO), "APPOINTMENT_TIME", null)]
+        public void PlainJsonValuesBindToTheirFieldsAndAMissingDateStaysEmpty(Type dto, string property, string value)
+        {
+            string json = value == null ? "{}" : "{\"" + property + "\":\"" + value + "\"}";
+
+            object bound = Newtonsoft.Json.JsonConvert.DeserializeObject(json, dto);
+
+            Assert.Equal(value, (string)Newtonsoft.Json.Linq.JObject.FromObject(bound)[property]);
         }
     }
 }
